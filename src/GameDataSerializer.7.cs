@@ -1,0 +1,606 @@
+#pragma warning disable CS1591, CS0612
+#if CSHARP30
+using Meta = ProtoBuf.Meta;
+#endif
+using System;
+#if !NO_GENERATED_CODE
+
+public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel
+{
+	private static void Write(Model.TrainingData obj, ProtoBuf.ProtoWriter dest)
+	{
+		if((object)obj.GetType() != (object)typeof(Model.TrainingData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.TrainingData), obj.GetType());
+		int num;
+		// training_index
+		if((num = obj.training_index) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+		string str;
+		// name
+		if((str = obj.name) != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(str, dest);
+		}
+		// training_second
+		if((num = obj.training_second) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+		// reward_set
+		if((num = obj.reward_set) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+		// building_level_limit
+		if((num = obj.building_level_limit) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+		// ref_score_index
+		if((num = obj.ref_score_index) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+		// training_trigger_condition_json
+		if((str = obj.training_trigger_condition_json) != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(str, dest);
+		}
+		// view_trigger_condition_json
+		if((str = obj.view_trigger_condition_json) != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(str, dest);
+		}
+		// buy_shop_item_index
+		if((num = obj.buy_shop_item_index) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+		// gold
+		if((num = obj.gold) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+		// reward_exp
+		if((num = obj.reward_exp) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+	}
+
+	private static Model.TrainingData Read(Model.TrainingData obj, ProtoBuf.ProtoReader source)
+	{
+		int num;
+		string str;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch(num)
+			{
+				case 1:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TrainingData(), source); }
+					obj.training_index = source.ReadInt32();
+					break;
+				case 2:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TrainingData(), source); }
+					str = source.ReadString();
+					if (str != null) { obj.name = str; }
+					break;
+				case 3:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TrainingData(), source); }
+					obj.training_second = source.ReadInt32();
+					break;
+				case 4:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TrainingData(), source); }
+					obj.reward_set = source.ReadInt32();
+					break;
+				case 5:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TrainingData(), source); }
+					obj.building_level_limit = source.ReadInt32();
+					break;
+				case 6:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TrainingData(), source); }
+					obj.ref_score_index = source.ReadInt32();
+					break;
+				case 7:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TrainingData(), source); }
+					str = source.ReadString();
+					if (str != null) { obj.training_trigger_condition_json = str; }
+					break;
+				case 8:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TrainingData(), source); }
+					str = source.ReadString();
+					if (str != null) { obj.view_trigger_condition_json = str; }
+					break;
+				case 9:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TrainingData(), source); }
+					obj.buy_shop_item_index = source.ReadInt32();
+					break;
+				case 10:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TrainingData(), source); }
+					obj.gold = source.ReadInt32();
+					break;
+				case 11:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TrainingData(), source); }
+					obj.reward_exp = source.ReadInt32();
+					break;
+				default:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TrainingData(), source); }
+					source.SkipField();
+					break;
+			}
+		}
+		if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TrainingData(), source); }
+		return obj;
+	}
+
+	private static void Write(Model.TravelEventData obj, ProtoBuf.ProtoWriter dest)
+	{
+		if((object)obj.GetType() != (object)typeof(Model.TravelEventData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.TravelEventData), obj.GetType());
+		int num;
+		// index
+		if((num = obj.index) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+		// travel_event_index
+		if((num = obj.travel_event_index) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+		// event_index
+		if((num = obj.event_index) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+		float single;
+		// prob
+		if((single = obj.prob) != (default(float)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(single, dest);
+		}
+		// reward_set
+		if((num = obj.reward_set) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+		// team_index
+		if((num = obj.team_index) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+		// victory_reward_set
+		if((num = obj.victory_reward_set) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+		// victory_reward_set2
+		if((num = obj.victory_reward_set2) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+	}
+
+	private static Model.TravelEventData Read(Model.TravelEventData obj, ProtoBuf.ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch(num)
+			{
+				case 1:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TravelEventData(), source); }
+					obj.index = source.ReadInt32();
+					break;
+				case 2:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TravelEventData(), source); }
+					obj.travel_event_index = source.ReadInt32();
+					break;
+				case 3:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TravelEventData(), source); }
+					obj.event_index = source.ReadInt32();
+					break;
+				case 4:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TravelEventData(), source); }
+					obj.prob = source.ReadSingle();
+					break;
+				case 5:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TravelEventData(), source); }
+					obj.reward_set = source.ReadInt32();
+					break;
+				case 6:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TravelEventData(), source); }
+					obj.team_index = source.ReadInt32();
+					break;
+				case 7:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TravelEventData(), source); }
+					obj.victory_reward_set = source.ReadInt32();
+					break;
+				case 8:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TravelEventData(), source); }
+					obj.victory_reward_set2 = source.ReadInt32();
+					break;
+				default:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TravelEventData(), source); }
+					source.SkipField();
+					break;
+			}
+		}
+		if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TravelEventData(), source); }
+		return obj;
+	}
+
+	private static void Write(Model.WeatherData obj, ProtoBuf.ProtoWriter dest)
+	{
+		if((object)obj.GetType() != (object)typeof(Model.WeatherData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.WeatherData), obj.GetType());
+		int num;
+		// weather_index
+		if((num = obj.weather_index) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+		// effect_set_index
+		if((num = obj.effect_set_index) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+		// effect_set_index2
+		if((num = obj.effect_set_index2) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+		string str;
+		// name
+		if((str = obj.name) != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(str, dest);
+		}
+		// text
+		if((str = obj.text) != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(str, dest);
+		}
+		// battle_effect_set_index
+		if((num = obj.battle_effect_set_index) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+	}
+
+	private static Model.WeatherData Read(Model.WeatherData obj, ProtoBuf.ProtoReader source)
+	{
+		int num;
+		string str;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch(num)
+			{
+				case 1:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.WeatherData(), source); }
+					obj.weather_index = source.ReadInt32();
+					break;
+				case 2:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.WeatherData(), source); }
+					obj.effect_set_index = source.ReadInt32();
+					break;
+				case 3:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.WeatherData(), source); }
+					obj.effect_set_index2 = source.ReadInt32();
+					break;
+				case 4:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.WeatherData(), source); }
+					str = source.ReadString();
+					if (str != null) { obj.name = str; }
+					break;
+				case 5:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.WeatherData(), source); }
+					str = source.ReadString();
+					if (str != null) { obj.text = str; }
+					break;
+				case 6:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.WeatherData(), source); }
+					obj.battle_effect_set_index = source.ReadInt32();
+					break;
+				default:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.WeatherData(), source); }
+					source.SkipField();
+					break;
+			}
+		}
+		if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.WeatherData(), source); }
+		return obj;
+	}
+
+	private static void Write(Model.EquipLevelData obj, ProtoBuf.ProtoWriter dest)
+	{
+		if((object)obj.GetType() != (object)typeof(Model.EquipLevelData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.EquipLevelData), obj.GetType());
+		int num;
+		// level_index
+		if((num = obj.level_index) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+		// next_exp
+		if((num = obj.next_exp) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+	}
+
+	private static Model.EquipLevelData Read(Model.EquipLevelData obj, ProtoBuf.ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch(num)
+			{
+				case 1:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.EquipLevelData(), source); }
+					obj.level_index = source.ReadInt32();
+					break;
+				case 2:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.EquipLevelData(), source); }
+					obj.next_exp = source.ReadInt32();
+					break;
+				default:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.EquipLevelData(), source); }
+					source.SkipField();
+					break;
+			}
+		}
+		if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.EquipLevelData(), source); }
+		return obj;
+	}
+
+	private static void Write(Model.StageData obj, ProtoBuf.ProtoWriter dest)
+	{
+		if((object)obj.GetType() != (object)typeof(Model.StageData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.StageData), obj.GetType());
+		int num;
+		// field_index
+		if((num = obj.field_index) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+		string str;
+		// adventure_prefab_name
+		if((str = obj.adventure_prefab_name) != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(str, dest);
+		}
+	}
+
+	private static Model.StageData Read(Model.StageData obj, ProtoBuf.ProtoReader source)
+	{
+		int num;
+		string str;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch(num)
+			{
+				case 1:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.StageData(), source); }
+					obj.field_index = source.ReadInt32();
+					break;
+				case 2:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.StageData(), source); }
+					str = source.ReadString();
+					if (str != null) { obj.adventure_prefab_name = str; }
+					break;
+				default:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.StageData(), source); }
+					source.SkipField();
+					break;
+			}
+		}
+		if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.StageData(), source); }
+		return obj;
+	}
+
+	private static void Write(Model.SystemItemData obj, ProtoBuf.ProtoWriter dest)
+	{
+		if((object)obj.GetType() != (object)typeof(Model.SystemItemData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.SystemItemData), obj.GetType());
+		long num;
+		// system_item_index
+		if((num = obj.system_item_index) != (default(long)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+		}
+		int num2;
+		// item_index
+		if((num2 = obj.item_index) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// level
+		if((num2 = obj.level) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// exp
+		if((num2 = obj.exp) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// damage
+		if((num2 = obj.damage) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// defense
+		if((num2 = obj.defense) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// speed
+		if((num2 = obj.speed) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// dexterity
+		if((num2 = obj.dexterity) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// health
+		if((num2 = obj.health) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// quantity
+		if((num2 = obj.quantity) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// soul
+		if((num2 = obj.soul) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// max_soul
+		if((num2 = obj.max_soul) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// awake
+		if((num2 = obj.awake) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		string str;
+		// register_time
+		if((str = obj.register_time) != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(str, dest);
+		}
+		// ability1
+		if((num2 = obj.ability1) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// ability2
+		if((num2 = obj.ability2) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// ability3
+		if((num2 = obj.ability3) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// ability4
+		if((num2 = obj.ability4) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// team_index
+		if((num2 = obj.team_index) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// position
+		if((num2 = obj.position) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// boss
+		if((num2 = obj.boss) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// add_damage
+		if((num2 = obj.add_damage) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// add_health
+		if((num2 = obj.add_health) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// equip1
+		if((num2 = obj.equip1) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// equip2
+		if((num2 = obj.equip2) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// equip3
+		if((num2 = obj.equip3) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// equip4
+		if((num2 = obj.equip4) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+		// priority
+		if((num2 = obj.priority) != (default(int)))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+		}
+	}
+}
+
+#endif
+#pragma warning restore CS1591, CS0612
