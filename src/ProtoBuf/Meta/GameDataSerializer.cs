@@ -1,8 +1,6 @@
 #pragma warning disable CS0612
 #pragma warning disable CS0618
 #pragma warning disable CS1591
-namespace ProtoBuf.Meta
-{
     public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -146,7 +144,7 @@ namespace ProtoBuf.Meta
             {
                 // The header packs field and wire type into one varint: (1 << 3) | 0 = 0x08. A
                 // value such as 300 follows as the two bytes 0xAC 0x02.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // Negative values are sign-extended to 64 bits before varint encoding, so -1 takes
                 // ten bytes after the header.
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
@@ -155,7 +153,7 @@ namespace ProtoBuf.Meta
             int num2 = instance.next_scenario_index;
             if (num2 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             }
 
@@ -173,28 +171,28 @@ namespace ProtoBuf.Meta
             int num3 = instance.reward_set;
             if (num3 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
             }
 
             int num4 = instance.event_condition_index;
             if (num4 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
             }
 
             int num5 = instance.event_condition_value;
             if (num5 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
             }
 
             int num6 = instance.enable_skip;
             if (num6 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
             }
 
@@ -224,7 +222,7 @@ namespace ProtoBuf.Meta
             int num7 = instance.number;
             if (num7 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
             }
 
@@ -233,7 +231,7 @@ namespace ProtoBuf.Meta
             {
                 // Field numbers from 16 up need a two-byte header. Field 12 still fits in one: (12
                 // << 3) | 0 = 0x60.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num8, writer);
             }
         }
@@ -461,35 +459,35 @@ namespace ProtoBuf.Meta
             int num = instance.scenario_scene_index;
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
 
             int num2 = instance.scenario_index;
             if (num2 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             }
 
             int num3 = instance.sequence;
             if (num3 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
             }
 
             int num4 = instance.scene_index;
             if (num4 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
             }
 
             int num5 = instance.timing;
             if (num5 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
             }
         }
@@ -609,14 +607,14 @@ namespace ProtoBuf.Meta
             int num = instance.scene_index;
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
 
             int num2 = instance.scene_property_index;
             if (num2 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             }
 
@@ -745,14 +743,14 @@ namespace ProtoBuf.Meta
             int num = instance.special_shop_item_index;
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
 
             int num2 = instance.item_index;
             if (num2 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             }
 
@@ -761,7 +759,7 @@ namespace ProtoBuf.Meta
             // that type's default value, not necessarily zero.
             if (num3 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
             }
         }
@@ -854,7 +852,7 @@ namespace ProtoBuf.Meta
             int num = instance.target_index;
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
 
@@ -883,7 +881,7 @@ namespace ProtoBuf.Meta
             int num2 = instance.count;
             if (num2 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             }
         }
@@ -1012,7 +1010,7 @@ namespace ProtoBuf.Meta
             int num = instance.team_index;
             if (num != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
 
@@ -1027,7 +1025,7 @@ namespace ProtoBuf.Meta
             // A zero index is left out of the output, the same as any other int member here.
             if (num2 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             }
 
@@ -1041,7 +1039,7 @@ namespace ProtoBuf.Meta
             int num3 = instance.victory_repr_item_index;
             if (num3 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
             }
 
@@ -1055,7 +1053,7 @@ namespace ProtoBuf.Meta
             int num4 = instance.defeat_repr_item_index;
             if (num4 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
             }
 
@@ -1221,7 +1219,6 @@ namespace ProtoBuf.Meta
             return instance;
         }
     }
-}
 #pragma warning restore CS1591
 #pragma warning restore CS0612
 #pragma warning restore CS0618

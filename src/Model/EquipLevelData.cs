@@ -1,0 +1,8 @@
+namespace Model
+{
+	public class EquipLevelData
+	{
+		public int level_index;
+		public int next_exp;
+	}
+}

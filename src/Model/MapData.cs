@@ -1,0 +1,8 @@
+namespace Model
+{
+	public class MapData
+	{
+		public int map_index;
+		public string text;
+	}
+}

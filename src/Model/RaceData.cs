@@ -1,0 +1,9 @@
+namespace Model
+{
+	public class RaceData
+	{
+		public int race_index;
+		public string name;
+		public string text;
+	}
+}
