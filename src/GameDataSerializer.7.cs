@@ -600,6 +600,137 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		}
 	}
+
+	private static Model.SystemItemData Read(Model.SystemItemData obj, ProtoBuf.ProtoReader source)
+	{
+		int num;
+		string str;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch(num)
+			{
+				case 1:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.system_item_index = source.ReadInt64();
+					break;
+				case 2:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.item_index = source.ReadInt32();
+					break;
+				case 3:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.level = source.ReadInt32();
+					break;
+				case 4:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.exp = source.ReadInt32();
+					break;
+				case 5:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.damage = source.ReadInt32();
+					break;
+				case 6:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.defense = source.ReadInt32();
+					break;
+				case 7:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.speed = source.ReadInt32();
+					break;
+				case 8:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.dexterity = source.ReadInt32();
+					break;
+				case 9:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.health = source.ReadInt32();
+					break;
+				case 10:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.quantity = source.ReadInt32();
+					break;
+				case 11:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.soul = source.ReadInt32();
+					break;
+				case 12:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.max_soul = source.ReadInt32();
+					break;
+				case 13:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.awake = source.ReadInt32();
+					break;
+				case 14:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					str = source.ReadString();
+					if (str != null) { obj.register_time = str; }
+					break;
+				case 15:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.ability1 = source.ReadInt32();
+					break;
+				case 16:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.ability2 = source.ReadInt32();
+					break;
+				case 17:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.ability3 = source.ReadInt32();
+					break;
+				case 18:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.ability4 = source.ReadInt32();
+					break;
+				case 19:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.team_index = source.ReadInt32();
+					break;
+				case 20:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.position = source.ReadInt32();
+					break;
+				case 21:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.boss = source.ReadInt32();
+					break;
+				case 22:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.add_damage = source.ReadInt32();
+					break;
+				case 23:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.add_health = source.ReadInt32();
+					break;
+				case 24:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.equip1 = source.ReadInt32();
+					break;
+				case 25:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.equip2 = source.ReadInt32();
+					break;
+				case 26:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.equip3 = source.ReadInt32();
+					break;
+				case 27:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.equip4 = source.ReadInt32();
+					break;
+				case 28:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					obj.priority = source.ReadInt32();
+					break;
+				default:
+					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+					source.SkipField();
+					break;
+			}
+		}
+		if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
+		return obj;
+	}
 }
 
 #endif

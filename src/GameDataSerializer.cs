@@ -15,6 +15,299 @@ public sealed partial class GameDataSerializer : TypeModel
 	private static readonly Dictionary<Type, int> knownTypes;
 
 	/// <summary>
+	/// The key of each table type is its place in this list. Serialize and Deserialize switch on the
+	/// same keys.
+	/// </summary>
+	static GameDataSerializer()
+	{
+		knownTypes = new Dictionary<Type, int>(42);
+		knownTypes.Add(typeof(CLocalData), 0);
+		knownTypes.Add(typeof(AbilityCharacterEffectData), 1);
+		knownTypes.Add(typeof(AbilityLevelData), 2);
+		knownTypes.Add(typeof(AchievementData), 3);
+		knownTypes.Add(typeof(AreaMonsterData), 4);
+		knownTypes.Add(typeof(AttendRewardData), 5);
+		knownTypes.Add(typeof(AreaTeamData), 6);
+		knownTypes.Add(typeof(BillingItemData), 7);
+		knownTypes.Add(typeof(BuildingData), 8);
+		knownTypes.Add(typeof(BuildingLevelData), 9);
+		knownTypes.Add(typeof(CardLevelData), 10);
+		knownTypes.Add(typeof(CharacterAnimationData), 11);
+		knownTypes.Add(typeof(CharacterEffectData), 12);
+		knownTypes.Add(typeof(CharacterModelData), 13);
+		knownTypes.Add(typeof(CharacterSetData), 14);
+		knownTypes.Add(typeof(CollectionData), 15);
+		knownTypes.Add(typeof(EffectData), 16);
+		knownTypes.Add(typeof(EffectSetData), 17);
+		knownTypes.Add(typeof(EffectSetDetailData), 18);
+		knownTypes.Add(typeof(GroupData), 19);
+		knownTypes.Add(typeof(ItemData), 20);
+		knownTypes.Add(typeof(MapAreaData), 21);
+		knownTypes.Add(typeof(MapAreaDetailData), 22);
+		knownTypes.Add(typeof(MapData), 23);
+		knownTypes.Add(typeof(RaceData), 24);
+		knownTypes.Add(typeof(RankGradeRewardData), 25);
+		knownTypes.Add(typeof(RankingRewardData), 26);
+		knownTypes.Add(typeof(RewardData), 27);
+		knownTypes.Add(typeof(RewardSetData), 28);
+		knownTypes.Add(typeof(ScenarioCharacterData), 29);
+		knownTypes.Add(typeof(ScenarioData), 30);
+		knownTypes.Add(typeof(ScenarioSceneData), 31);
+		knownTypes.Add(typeof(SceneData), 32);
+		knownTypes.Add(typeof(SpecialShopRewardData), 33);
+		knownTypes.Add(typeof(TargetData), 34);
+		knownTypes.Add(typeof(TeamData), 35);
+		knownTypes.Add(typeof(TrainingData), 36);
+		knownTypes.Add(typeof(TravelEventData), 37);
+		knownTypes.Add(typeof(WeatherData), 38);
+		knownTypes.Add(typeof(EquipLevelData), 39);
+		knownTypes.Add(typeof(StageData), 40);
+		knownTypes.Add(typeof(SystemItemData), 41);
+	}
+
+	/// <summary>
+	/// Only the exact type has a key. Any other type, a subclass of a table type included, gets -1.
+	/// </summary>
+	protected override int GetKeyImpl(Type key)
+	{
+		int result;
+		if (knownTypes.TryGetValue(key, out result))
+		{
+			return result;
+		}
+		return -1;
+	}
+
+	protected override void Serialize(int key, object value, ProtoWriter writer)
+	{
+		switch (key)
+		{
+		case 0:
+			Write((CLocalData)value, writer);
+			break;
+		case 1:
+			Write((AbilityCharacterEffectData)value, writer);
+			break;
+		case 2:
+			Write((AbilityLevelData)value, writer);
+			break;
+		case 3:
+			Write((AchievementData)value, writer);
+			break;
+		case 4:
+			Write((AreaMonsterData)value, writer);
+			break;
+		case 5:
+			Write((AttendRewardData)value, writer);
+			break;
+		case 6:
+			Write((AreaTeamData)value, writer);
+			break;
+		case 7:
+			Write((BillingItemData)value, writer);
+			break;
+		case 8:
+			Write((BuildingData)value, writer);
+			break;
+		case 9:
+			Write((BuildingLevelData)value, writer);
+			break;
+		case 10:
+			Write((CardLevelData)value, writer);
+			break;
+		case 11:
+			Write((CharacterAnimationData)value, writer);
+			break;
+		case 12:
+			Write((CharacterEffectData)value, writer);
+			break;
+		case 13:
+			Write((CharacterModelData)value, writer);
+			break;
+		case 14:
+			Write((CharacterSetData)value, writer);
+			break;
+		case 15:
+			Write((CollectionData)value, writer);
+			break;
+		case 16:
+			Write((EffectData)value, writer);
+			break;
+		case 17:
+			Write((EffectSetData)value, writer);
+			break;
+		case 18:
+			Write((EffectSetDetailData)value, writer);
+			break;
+		case 19:
+			Write((GroupData)value, writer);
+			break;
+		case 20:
+			Write((ItemData)value, writer);
+			break;
+		case 21:
+			Write((MapAreaData)value, writer);
+			break;
+		case 22:
+			Write((MapAreaDetailData)value, writer);
+			break;
+		case 23:
+			Write((MapData)value, writer);
+			break;
+		case 24:
+			Write((RaceData)value, writer);
+			break;
+		case 25:
+			Write((RankGradeRewardData)value, writer);
+			break;
+		case 26:
+			Write((RankingRewardData)value, writer);
+			break;
+		case 27:
+			Write((RewardData)value, writer);
+			break;
+		case 28:
+			Write((RewardSetData)value, writer);
+			break;
+		case 29:
+			Write((ScenarioCharacterData)value, writer);
+			break;
+		case 30:
+			Write((ScenarioData)value, writer);
+			break;
+		case 31:
+			Write((ScenarioSceneData)value, writer);
+			break;
+		case 32:
+			Write((SceneData)value, writer);
+			break;
+		case 33:
+			Write((SpecialShopRewardData)value, writer);
+			break;
+		case 34:
+			Write((TargetData)value, writer);
+			break;
+		case 35:
+			Write((TeamData)value, writer);
+			break;
+		case 36:
+			Write((TrainingData)value, writer);
+			break;
+		case 37:
+			Write((TravelEventData)value, writer);
+			break;
+		case 38:
+			Write((WeatherData)value, writer);
+			break;
+		case 39:
+			Write((EquipLevelData)value, writer);
+			break;
+		case 40:
+			Write((StageData)value, writer);
+			break;
+		case 41:
+			Write((SystemItemData)value, writer);
+			break;
+		}
+	}
+
+	/// <summary>
+	/// value is the caller's instance, or null. It is passed on so that the Read merges into it.
+	/// </summary>
+	protected override object Deserialize(int key, object value, ProtoReader reader)
+	{
+		switch (key)
+		{
+		case 0:
+			return Read((CLocalData)value, reader);
+		case 1:
+			return Read((AbilityCharacterEffectData)value, reader);
+		case 2:
+			return Read((AbilityLevelData)value, reader);
+		case 3:
+			return Read((AchievementData)value, reader);
+		case 4:
+			return Read((AreaMonsterData)value, reader);
+		case 5:
+			return Read((AttendRewardData)value, reader);
+		case 6:
+			return Read((AreaTeamData)value, reader);
+		case 7:
+			return Read((BillingItemData)value, reader);
+		case 8:
+			return Read((BuildingData)value, reader);
+		case 9:
+			return Read((BuildingLevelData)value, reader);
+		case 10:
+			return Read((CardLevelData)value, reader);
+		case 11:
+			return Read((CharacterAnimationData)value, reader);
+		case 12:
+			return Read((CharacterEffectData)value, reader);
+		case 13:
+			return Read((CharacterModelData)value, reader);
+		case 14:
+			return Read((CharacterSetData)value, reader);
+		case 15:
+			return Read((CollectionData)value, reader);
+		case 16:
+			return Read((EffectData)value, reader);
+		case 17:
+			return Read((EffectSetData)value, reader);
+		case 18:
+			return Read((EffectSetDetailData)value, reader);
+		case 19:
+			return Read((GroupData)value, reader);
+		case 20:
+			return Read((ItemData)value, reader);
+		case 21:
+			return Read((MapAreaData)value, reader);
+		case 22:
+			return Read((MapAreaDetailData)value, reader);
+		case 23:
+			return Read((MapData)value, reader);
+		case 24:
+			return Read((RaceData)value, reader);
+		case 25:
+			return Read((RankGradeRewardData)value, reader);
+		case 26:
+			return Read((RankingRewardData)value, reader);
+		case 27:
+			return Read((RewardData)value, reader);
+		case 28:
+			return Read((RewardSetData)value, reader);
+		case 29:
+			return Read((ScenarioCharacterData)value, reader);
+		case 30:
+			return Read((ScenarioData)value, reader);
+		case 31:
+			return Read((ScenarioSceneData)value, reader);
+		case 32:
+			return Read((SceneData)value, reader);
+		case 33:
+			return Read((SpecialShopRewardData)value, reader);
+		case 34:
+			return Read((TargetData)value, reader);
+		case 35:
+			return Read((TeamData)value, reader);
+		case 36:
+			return Read((TrainingData)value, reader);
+		case 37:
+			return Read((TravelEventData)value, reader);
+		case 38:
+			return Read((WeatherData)value, reader);
+		case 39:
+			return Read((EquipLevelData)value, reader);
+		case 40:
+			return Read((StageData)value, reader);
+		case 41:
+			return Read((SystemItemData)value, reader);
+		default:
+			return null;
+		}
+	}
+
+	/// <summary>
 	/// Writes fields in ascending number order. The reader does not depend on that order, because
 	/// it dispatches on each header.
 	/// </summary>
