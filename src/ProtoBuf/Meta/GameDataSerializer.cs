@@ -756,7 +756,7 @@
 
             int num3 = instance.quantity;
             // A quantity of zero is not written. After reading into a new instance, the member has
-            // that type's default value, not necessarily zero.
+            // the class's default value, which is zero.
             if (num3 != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
