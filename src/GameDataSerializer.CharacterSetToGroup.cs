@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using Model;
 using ProtoBuf;
 using ProtoBuf.Meta;
@@ -16,13 +15,13 @@ public sealed partial class GameDataSerializer : TypeModel
     /// </summary>
     private static CharacterSetData Read(CharacterSetData obj, ProtoReader source)
     {
-        global::System.Int32 num;
+        int field;
         // ReadFieldHeader returns zero or less when the message ends, so the loop stops at the end
         // of this record. The field numbers must stay in step with the ones used when writing, or
         // values will land in the wrong members.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     // The instance is created lazily, when the first field arrives. NoteObject
@@ -32,211 +31,209 @@ public sealed partial class GameDataSerializer : TypeModel
                     // filled.
                     if (obj == null)
                     {
-                        CharacterSetData characterSetData = new CharacterSetData();
-                        ProtoReader.NoteObject(characterSetData, source);
-                        obj = characterSetData;
+                        CharacterSetData created = new CharacterSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // This local is reused below for every int field of this record. Each case
                     // overwrites it before assigning, so no value carries over from one field to
                     // the next.
-                    int character_set_index = source.ReadInt32();
-                    obj.character_set_index = character_set_index;
+                    int number = source.ReadInt32();
+                    obj.character_set_index = number;
                     break;
                 case 2:
                     if (obj == null)
                     {
-                        CharacterSetData characterSetData2 = new CharacterSetData();
-                        ProtoReader.NoteObject(characterSetData2, source);
-                        obj = characterSetData2;
+                        CharacterSetData created = new CharacterSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    string name = source.ReadString();
+                    string text = source.ReadString();
                     // If ReadString gives no value, the member is left untouched instead of being
                     // set to null. A merged object therefore keeps its earlier name.
-                    if (name != null)
+                    if (text != null)
                     {
-                        obj.name = name;
+                        obj.name = text;
                     }
                     break;
                 case 3:
                     if (obj == null)
                     {
-                        CharacterSetData characterSetData3 = new CharacterSetData();
-                        ProtoReader.NoteObject(characterSetData3, source);
-                        obj = characterSetData3;
+                        CharacterSetData created = new CharacterSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    // Field 3 goes to motion, not to character_set_index. The variable name comes
-                    // from the field 1 case and is only being reused here.
-                    character_set_index = source.ReadInt32();
-                    obj.motion = character_set_index;
+                    number = source.ReadInt32();
+                    obj.motion = number;
                     break;
                 case 4:
                     if (obj == null)
                     {
-                        CharacterSetData characterSetData4 = new CharacterSetData();
-                        ProtoReader.NoteObject(characterSetData4, source);
-                        obj = characterSetData4;
+                        CharacterSetData created = new CharacterSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    character_set_index = source.ReadInt32();
-                    obj.character_model_index = character_set_index;
+                    number = source.ReadInt32();
+                    obj.character_model_index = number;
                     break;
                 case 5:
                     if (obj == null)
                     {
-                        CharacterSetData characterSetData5 = new CharacterSetData();
-                        ProtoReader.NoteObject(characterSetData5, source);
-                        obj = characterSetData5;
+                        CharacterSetData created = new CharacterSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    character_set_index = source.ReadInt32();
-                    obj.animation1 = character_set_index;
+                    number = source.ReadInt32();
+                    obj.animation1 = number;
                     break;
                 case 6:
                     if (obj == null)
                     {
-                        CharacterSetData characterSetData6 = new CharacterSetData();
-                        ProtoReader.NoteObject(characterSetData6, source);
-                        obj = characterSetData6;
+                        CharacterSetData created = new CharacterSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    character_set_index = source.ReadInt32();
-                    obj.animation2 = character_set_index;
+                    number = source.ReadInt32();
+                    obj.animation2 = number;
                     break;
                 case 7:
                     if (obj == null)
                     {
-                        CharacterSetData characterSetData7 = new CharacterSetData();
-                        ProtoReader.NoteObject(characterSetData7, source);
-                        obj = characterSetData7;
+                        CharacterSetData created = new CharacterSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    character_set_index = source.ReadInt32();
-                    obj.animation3 = character_set_index;
+                    number = source.ReadInt32();
+                    obj.animation3 = number;
                     break;
                 case 8:
                     if (obj == null)
                     {
-                        CharacterSetData characterSetData8 = new CharacterSetData();
-                        ProtoReader.NoteObject(characterSetData8, source);
-                        obj = characterSetData8;
+                        CharacterSetData created = new CharacterSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    character_set_index = source.ReadInt32();
-                    obj.animation4 = character_set_index;
+                    number = source.ReadInt32();
+                    obj.animation4 = number;
                     break;
                 case 9:
                     if (obj == null)
                     {
-                        CharacterSetData characterSetData9 = new CharacterSetData();
-                        ProtoReader.NoteObject(characterSetData9, source);
-                        obj = characterSetData9;
+                        CharacterSetData created = new CharacterSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    character_set_index = source.ReadInt32();
-                    obj.animation5 = character_set_index;
+                    number = source.ReadInt32();
+                    obj.animation5 = number;
                     break;
                 case 10:
                     if (obj == null)
                     {
-                        CharacterSetData characterSetData10 = new CharacterSetData();
-                        ProtoReader.NoteObject(characterSetData10, source);
-                        obj = characterSetData10;
+                        CharacterSetData created = new CharacterSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    character_set_index = source.ReadInt32();
-                    obj.animation6 = character_set_index;
+                    number = source.ReadInt32();
+                    obj.animation6 = number;
                     break;
                 case 11:
                     if (obj == null)
                     {
-                        CharacterSetData characterSetData11 = new CharacterSetData();
-                        ProtoReader.NoteObject(characterSetData11, source);
-                        obj = characterSetData11;
+                        CharacterSetData created = new CharacterSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    character_set_index = source.ReadInt32();
-                    obj.animation7 = character_set_index;
+                    number = source.ReadInt32();
+                    obj.animation7 = number;
                     break;
                 case 12:
                     if (obj == null)
                     {
-                        CharacterSetData characterSetData12 = new CharacterSetData();
-                        ProtoReader.NoteObject(characterSetData12, source);
-                        obj = characterSetData12;
+                        CharacterSetData created = new CharacterSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    character_set_index = source.ReadInt32();
-                    obj.animation8 = character_set_index;
+                    number = source.ReadInt32();
+                    obj.animation8 = number;
                     break;
                 case 13:
                     if (obj == null)
                     {
-                        CharacterSetData characterSetData13 = new CharacterSetData();
-                        ProtoReader.NoteObject(characterSetData13, source);
-                        obj = characterSetData13;
+                        CharacterSetData created = new CharacterSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    character_set_index = source.ReadInt32();
-                    obj.animation9 = character_set_index;
+                    number = source.ReadInt32();
+                    obj.animation9 = number;
                     break;
                 case 14:
                     if (obj == null)
                     {
-                        CharacterSetData characterSetData14 = new CharacterSetData();
-                        ProtoReader.NoteObject(characterSetData14, source);
-                        obj = characterSetData14;
+                        CharacterSetData created = new CharacterSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    character_set_index = source.ReadInt32();
-                    obj.animation10 = character_set_index;
+                    number = source.ReadInt32();
+                    obj.animation10 = number;
                     break;
                 case 15:
                     if (obj == null)
                     {
-                        CharacterSetData characterSetData15 = new CharacterSetData();
-                        ProtoReader.NoteObject(characterSetData15, source);
-                        obj = characterSetData15;
+                        CharacterSetData created = new CharacterSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    character_set_index = source.ReadInt32();
-                    obj.animation11 = character_set_index;
+                    number = source.ReadInt32();
+                    obj.animation11 = number;
                     break;
                 case 16:
                     if (obj == null)
                     {
-                        CharacterSetData characterSetData16 = new CharacterSetData();
-                        ProtoReader.NoteObject(characterSetData16, source);
-                        obj = characterSetData16;
+                        CharacterSetData created = new CharacterSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    character_set_index = source.ReadInt32();
-                    obj.animation12 = character_set_index;
+                    number = source.ReadInt32();
+                    obj.animation12 = number;
                     break;
                 case 17:
                     if (obj == null)
                     {
-                        CharacterSetData characterSetData17 = new CharacterSetData();
-                        ProtoReader.NoteObject(characterSetData17, source);
-                        obj = characterSetData17;
+                        CharacterSetData created = new CharacterSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    character_set_index = source.ReadInt32();
-                    obj.animation13 = character_set_index;
+                    number = source.ReadInt32();
+                    obj.animation13 = number;
                     break;
                 case 18:
                     if (obj == null)
                     {
-                        CharacterSetData characterSetData18 = new CharacterSetData();
-                        ProtoReader.NoteObject(characterSetData18, source);
-                        obj = characterSetData18;
+                        CharacterSetData created = new CharacterSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    character_set_index = source.ReadInt32();
-                    obj.animation14 = character_set_index;
+                    number = source.ReadInt32();
+                    obj.animation14 = number;
                     break;
                 case 19:
                     if (obj == null)
                     {
-                        CharacterSetData characterSetData19 = new CharacterSetData();
-                        ProtoReader.NoteObject(characterSetData19, source);
-                        obj = characterSetData19;
+                        CharacterSetData created = new CharacterSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    character_set_index = source.ReadInt32();
-                    obj.animation15 = character_set_index;
+                    number = source.ReadInt32();
+                    obj.animation15 = number;
                     break;
                 // Unknown field numbers are skipped without error. This lets streams that carry
                 // fields added later still load here, but their values are dropped.
                 default:
                     if (obj == null)
                     {
-                        CharacterSetData characterSetData20 = new CharacterSetData();
-                        ProtoReader.NoteObject(characterSetData20, source);
-                        obj = characterSetData20;
+                        CharacterSetData created = new CharacterSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // SkipField consumes the payload according to the wire type in the header.
                     // Without this call, the next header read would start in the middle of the
@@ -249,9 +246,9 @@ public sealed partial class GameDataSerializer : TypeModel
         // here so that callers never get null back for a record that is present.
         if (obj == null)
         {
-            CharacterSetData characterSetData21 = new CharacterSetData();
-            ProtoReader.NoteObject(characterSetData21, source);
-            obj = characterSetData21;
+            CharacterSetData created = new CharacterSetData();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -275,18 +272,14 @@ public sealed partial class GameDataSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(collection_index, dest);
         }
-        // The float is widened to double only for the zero test; widening does not change its
-        // value. 0.0 and -0.0 compare equal, so both are left out. NaN is not equal to 0.0, so it
-        // is written.
-        double prob = (double)obj.prob;
-        if (prob != 0.0)
+        // 0f and -0f compare equal, so both are left out. NaN is not equal to 0f, so it is written.
+        float prob = obj.prob;
+        if (prob != 0f)
         {
             // A float uses Fixed32, which is 4 bytes. The header and the read side (ReadSingle)
             // must agree, or the reader will take the wrong number of bytes.
             ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest);
-            // The cast back to float is exact because the value came from a float. For example, a
-            // prob of 0.25f is written as the 4 bytes of 0.25f.
-            ProtoWriter.WriteSingle((float)prob, dest);
+            ProtoWriter.WriteSingle(prob, dest);
         }
         string name = obj.name;
         // Null strings are left out, but an empty string is not null, so it is still written as a
@@ -331,27 +324,27 @@ public sealed partial class GameDataSerializer : TypeModel
     /// </summary>
     private static CollectionData Read(CollectionData obj, ProtoReader source)
     {
-        global::System.Int32 num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     if (obj == null)
                     {
-                        CollectionData collectionData = new CollectionData();
-                        ProtoReader.NoteObject(collectionData, source);
-                        obj = collectionData;
+                        CollectionData created = new CollectionData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    int collection_index = source.ReadInt32();
-                    obj.collection_index = collection_index;
+                    int number = source.ReadInt32();
+                    obj.collection_index = number;
                     break;
                 case 2:
                     if (obj == null)
                     {
-                        CollectionData collectionData2 = new CollectionData();
-                        ProtoReader.NoteObject(collectionData2, source);
-                        obj = collectionData2;
+                        CollectionData created = new CollectionData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // ReadSingle expects the Fixed32 wire type that the writer uses for field 2.
                     float prob = source.ReadSingle();
@@ -360,68 +353,68 @@ public sealed partial class GameDataSerializer : TypeModel
                 case 3:
                     if (obj == null)
                     {
-                        CollectionData collectionData3 = new CollectionData();
-                        ProtoReader.NoteObject(collectionData3, source);
-                        obj = collectionData3;
+                        CollectionData created = new CollectionData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    string name = source.ReadString();
-                    if (name != null)
+                    string text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.name = name;
+                        obj.name = text;
                     }
                     break;
                 case 4:
                     if (obj == null)
                     {
-                        CollectionData collectionData4 = new CollectionData();
-                        ProtoReader.NoteObject(collectionData4, source);
-                        obj = collectionData4;
+                        CollectionData created = new CollectionData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    // The name local is reused to carry field 4 into text.
-                    name = source.ReadString();
-                    if (name != null)
+                    // The text local is reused to carry field 4.
+                    text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.text = name;
+                        obj.text = text;
                     }
                     break;
                 case 5:
                     if (obj == null)
                     {
-                        CollectionData collectionData5 = new CollectionData();
-                        ProtoReader.NoteObject(collectionData5, source);
-                        obj = collectionData5;
+                        CollectionData created = new CollectionData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    // The collection_index local is reused for fields 5 to 7 and holds a new value
+                    // The number local is reused for fields 5 to 7 and holds a new value
                     // in each case.
-                    collection_index = source.ReadInt32();
-                    obj.reward_set = collection_index;
+                    number = source.ReadInt32();
+                    obj.reward_set = number;
                     break;
                 case 6:
                     if (obj == null)
                     {
-                        CollectionData collectionData6 = new CollectionData();
-                        ProtoReader.NoteObject(collectionData6, source);
-                        obj = collectionData6;
+                        CollectionData created = new CollectionData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    collection_index = source.ReadInt32();
-                    obj.rarity = collection_index;
+                    number = source.ReadInt32();
+                    obj.rarity = number;
                     break;
                 case 7:
                     if (obj == null)
                     {
-                        CollectionData collectionData7 = new CollectionData();
-                        ProtoReader.NoteObject(collectionData7, source);
-                        obj = collectionData7;
+                        CollectionData created = new CollectionData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    collection_index = source.ReadInt32();
-                    obj.next_collection_index = collection_index;
+                    number = source.ReadInt32();
+                    obj.next_collection_index = number;
                     break;
                 default:
                     if (obj == null)
                     {
-                        CollectionData collectionData8 = new CollectionData();
-                        ProtoReader.NoteObject(collectionData8, source);
-                        obj = collectionData8;
+                        CollectionData created = new CollectionData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.SkipField();
                     break;
@@ -429,9 +422,9 @@ public sealed partial class GameDataSerializer : TypeModel
         }
         if (obj == null)
         {
-            CollectionData collectionData9 = new CollectionData();
-            ProtoReader.NoteObject(collectionData9, source);
-            obj = collectionData9;
+            CollectionData created = new CollectionData();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -472,53 +465,53 @@ public sealed partial class GameDataSerializer : TypeModel
     /// </summary>
     private static EffectData Read(EffectData obj, ProtoReader source)
     {
-        global::System.Int32 num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     if (obj == null)
                     {
-                        EffectData effectData = new EffectData();
-                        ProtoReader.NoteObject(effectData, source);
-                        obj = effectData;
+                        EffectData created = new EffectData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    int effect_index = source.ReadInt32();
-                    obj.effect_index = effect_index;
+                    int number = source.ReadInt32();
+                    obj.effect_index = number;
                     break;
                 case 2:
                     if (obj == null)
                     {
-                        EffectData effectData2 = new EffectData();
-                        ProtoReader.NoteObject(effectData2, source);
-                        obj = effectData2;
+                        EffectData created = new EffectData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    string name = source.ReadString();
-                    if (name != null)
+                    string text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.name = name;
+                        obj.name = text;
                     }
                     break;
                 case 3:
                     if (obj == null)
                     {
-                        EffectData effectData3 = new EffectData();
-                        ProtoReader.NoteObject(effectData3, source);
-                        obj = effectData3;
+                        EffectData created = new EffectData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    name = source.ReadString();
-                    if (name != null)
+                    text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.text = name;
+                        obj.text = text;
                     }
                     break;
                 default:
                     if (obj == null)
                     {
-                        EffectData effectData4 = new EffectData();
-                        ProtoReader.NoteObject(effectData4, source);
-                        obj = effectData4;
+                        EffectData created = new EffectData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.SkipField();
                     break;
@@ -526,9 +519,9 @@ public sealed partial class GameDataSerializer : TypeModel
         }
         if (obj == null)
         {
-            EffectData effectData5 = new EffectData();
-            ProtoReader.NoteObject(effectData5, source);
-            obj = effectData5;
+            EffectData created = new EffectData();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -594,120 +587,120 @@ public sealed partial class GameDataSerializer : TypeModel
     }
 
     /// <summary>
-    /// Field 8 sets character_effect_index, reusing the effect_set_index local. Fields 4 to 7 reuse
-    /// the name local for property, icon, effect and animation_part.
+    /// Field 8 sets character_effect_index, reusing the number local. Fields 4 to 7 reuse the text
+    /// local for property, icon, effect and animation_part.
     /// </summary>
     private static EffectSetData Read(EffectSetData obj, ProtoReader source)
     {
-        global::System.Int32 num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     if (obj == null)
                     {
-                        EffectSetData effectSetData = new EffectSetData();
-                        ProtoReader.NoteObject(effectSetData, source);
-                        obj = effectSetData;
+                        EffectSetData created = new EffectSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    int effect_set_index = source.ReadInt32();
-                    obj.effect_set_index = effect_set_index;
+                    int number = source.ReadInt32();
+                    obj.effect_set_index = number;
                     break;
                 case 2:
                     if (obj == null)
                     {
-                        EffectSetData effectSetData2 = new EffectSetData();
-                        ProtoReader.NoteObject(effectSetData2, source);
-                        obj = effectSetData2;
+                        EffectSetData created = new EffectSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    string name = source.ReadString();
-                    if (name != null)
+                    string text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.name = name;
+                        obj.name = text;
                     }
                     break;
                 case 3:
                     if (obj == null)
                     {
-                        EffectSetData effectSetData3 = new EffectSetData();
-                        ProtoReader.NoteObject(effectSetData3, source);
-                        obj = effectSetData3;
+                        EffectSetData created = new EffectSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    name = source.ReadString();
-                    if (name != null)
+                    text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.text = name;
+                        obj.text = text;
                     }
                     break;
                 case 4:
                     if (obj == null)
                     {
-                        EffectSetData effectSetData4 = new EffectSetData();
-                        ProtoReader.NoteObject(effectSetData4, source);
-                        obj = effectSetData4;
+                        EffectSetData created = new EffectSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    name = source.ReadString();
-                    if (name != null)
+                    text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.property = name;
+                        obj.property = text;
                     }
                     break;
                 case 5:
                     if (obj == null)
                     {
-                        EffectSetData effectSetData5 = new EffectSetData();
-                        ProtoReader.NoteObject(effectSetData5, source);
-                        obj = effectSetData5;
+                        EffectSetData created = new EffectSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    name = source.ReadString();
-                    if (name != null)
+                    text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.icon = name;
+                        obj.icon = text;
                     }
                     break;
                 case 6:
                     if (obj == null)
                     {
-                        EffectSetData effectSetData6 = new EffectSetData();
-                        ProtoReader.NoteObject(effectSetData6, source);
-                        obj = effectSetData6;
+                        EffectSetData created = new EffectSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    name = source.ReadString();
-                    if (name != null)
+                    text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.effect = name;
+                        obj.effect = text;
                     }
                     break;
                 case 7:
                     if (obj == null)
                     {
-                        EffectSetData effectSetData7 = new EffectSetData();
-                        ProtoReader.NoteObject(effectSetData7, source);
-                        obj = effectSetData7;
+                        EffectSetData created = new EffectSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    name = source.ReadString();
-                    if (name != null)
+                    text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.animation_part = name;
+                        obj.animation_part = text;
                     }
                     break;
                 case 8:
                     if (obj == null)
                     {
-                        EffectSetData effectSetData8 = new EffectSetData();
-                        ProtoReader.NoteObject(effectSetData8, source);
-                        obj = effectSetData8;
+                        EffectSetData created = new EffectSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    effect_set_index = source.ReadInt32();
-                    obj.character_effect_index = effect_set_index;
+                    number = source.ReadInt32();
+                    obj.character_effect_index = number;
                     break;
                 default:
                     if (obj == null)
                     {
-                        EffectSetData effectSetData9 = new EffectSetData();
-                        ProtoReader.NoteObject(effectSetData9, source);
-                        obj = effectSetData9;
+                        EffectSetData created = new EffectSetData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.SkipField();
                     break;
@@ -715,9 +708,9 @@ public sealed partial class GameDataSerializer : TypeModel
         }
         if (obj == null)
         {
-            EffectSetData effectSetData10 = new EffectSetData();
-            ProtoReader.NoteObject(effectSetData10, source);
-            obj = effectSetData10;
+            EffectSetData created = new EffectSetData();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -758,71 +751,71 @@ public sealed partial class GameDataSerializer : TypeModel
         }
         // This is the same zero test as prob: a factor of 0.0f or -0.0f is not written. When such
         // a record is read back, factor keeps the type's default.
-        double factor = (double)obj.factor;
-        if (factor != 0.0)
+        float factor = obj.factor;
+        if (factor != 0f)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle((float)factor, dest);
+            ProtoWriter.WriteSingle(factor, dest);
         }
     }
 
     /// <summary>
-    /// The index local is reused for fields 2 to 4, which hold effect_set_index, priority and
+    /// The number local is reused for fields 2 to 4, which hold effect_set_index, priority and
     /// effect_index.
     /// </summary>
     private static EffectSetDetailData Read(EffectSetDetailData obj, ProtoReader source)
     {
-        global::System.Int32 num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     if (obj == null)
                     {
-                        EffectSetDetailData effectSetDetailData = new EffectSetDetailData();
-                        ProtoReader.NoteObject(effectSetDetailData, source);
-                        obj = effectSetDetailData;
+                        EffectSetDetailData created = new EffectSetDetailData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    int index = source.ReadInt32();
-                    obj.index = index;
+                    int number = source.ReadInt32();
+                    obj.index = number;
                     break;
                 case 2:
                     if (obj == null)
                     {
-                        EffectSetDetailData effectSetDetailData2 = new EffectSetDetailData();
-                        ProtoReader.NoteObject(effectSetDetailData2, source);
-                        obj = effectSetDetailData2;
+                        EffectSetDetailData created = new EffectSetDetailData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    index = source.ReadInt32();
-                    obj.effect_set_index = index;
+                    number = source.ReadInt32();
+                    obj.effect_set_index = number;
                     break;
                 case 3:
                     if (obj == null)
                     {
-                        EffectSetDetailData effectSetDetailData3 = new EffectSetDetailData();
-                        ProtoReader.NoteObject(effectSetDetailData3, source);
-                        obj = effectSetDetailData3;
+                        EffectSetDetailData created = new EffectSetDetailData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    index = source.ReadInt32();
-                    obj.priority = index;
+                    number = source.ReadInt32();
+                    obj.priority = number;
                     break;
                 case 4:
                     if (obj == null)
                     {
-                        EffectSetDetailData effectSetDetailData4 = new EffectSetDetailData();
-                        ProtoReader.NoteObject(effectSetDetailData4, source);
-                        obj = effectSetDetailData4;
+                        EffectSetDetailData created = new EffectSetDetailData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    index = source.ReadInt32();
-                    obj.effect_index = index;
+                    number = source.ReadInt32();
+                    obj.effect_index = number;
                     break;
                 case 5:
                     if (obj == null)
                     {
-                        EffectSetDetailData effectSetDetailData5 = new EffectSetDetailData();
-                        ProtoReader.NoteObject(effectSetDetailData5, source);
-                        obj = effectSetDetailData5;
+                        EffectSetDetailData created = new EffectSetDetailData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // This must match the Fixed32 header written for field 5.
                     float factor = source.ReadSingle();
@@ -831,9 +824,9 @@ public sealed partial class GameDataSerializer : TypeModel
                 default:
                     if (obj == null)
                     {
-                        EffectSetDetailData effectSetDetailData6 = new EffectSetDetailData();
-                        ProtoReader.NoteObject(effectSetDetailData6, source);
-                        obj = effectSetDetailData6;
+                        EffectSetDetailData created = new EffectSetDetailData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.SkipField();
                     break;
@@ -841,9 +834,9 @@ public sealed partial class GameDataSerializer : TypeModel
         }
         if (obj == null)
         {
-            EffectSetDetailData effectSetDetailData7 = new EffectSetDetailData();
-            ProtoReader.NoteObject(effectSetDetailData7, source);
-            obj = effectSetDetailData7;
+            EffectSetDetailData created = new EffectSetDetailData();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -955,169 +948,169 @@ public sealed partial class GameDataSerializer : TypeModel
     /// </summary>
     private static GroupData Read(GroupData obj, ProtoReader source)
     {
-        global::System.Int32 num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     if (obj == null)
                     {
-                        GroupData groupData = new GroupData();
-                        ProtoReader.NoteObject(groupData, source);
-                        obj = groupData;
+                        GroupData created = new GroupData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    int group_index = source.ReadInt32();
-                    obj.group_index = group_index;
+                    int number = source.ReadInt32();
+                    obj.group_index = number;
                     break;
                 case 2:
                     if (obj == null)
                     {
-                        GroupData groupData2 = new GroupData();
-                        ProtoReader.NoteObject(groupData2, source);
-                        obj = groupData2;
+                        GroupData created = new GroupData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // Field 2 fills group1, one below its field number. Keep this offset if the
                     // mapping is edited.
-                    group_index = source.ReadInt32();
-                    obj.group1 = group_index;
+                    number = source.ReadInt32();
+                    obj.group1 = number;
                     break;
                 case 3:
                     if (obj == null)
                     {
-                        GroupData groupData3 = new GroupData();
-                        ProtoReader.NoteObject(groupData3, source);
-                        obj = groupData3;
+                        GroupData created = new GroupData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    group_index = source.ReadInt32();
-                    obj.group2 = group_index;
+                    number = source.ReadInt32();
+                    obj.group2 = number;
                     break;
                 case 4:
                     if (obj == null)
                     {
-                        GroupData groupData4 = new GroupData();
-                        ProtoReader.NoteObject(groupData4, source);
-                        obj = groupData4;
+                        GroupData created = new GroupData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    group_index = source.ReadInt32();
-                    obj.group3 = group_index;
+                    number = source.ReadInt32();
+                    obj.group3 = number;
                     break;
                 case 5:
                     if (obj == null)
                     {
-                        GroupData groupData5 = new GroupData();
-                        ProtoReader.NoteObject(groupData5, source);
-                        obj = groupData5;
+                        GroupData created = new GroupData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    group_index = source.ReadInt32();
-                    obj.group4 = group_index;
+                    number = source.ReadInt32();
+                    obj.group4 = number;
                     break;
                 case 6:
                     if (obj == null)
                     {
-                        GroupData groupData6 = new GroupData();
-                        ProtoReader.NoteObject(groupData6, source);
-                        obj = groupData6;
+                        GroupData created = new GroupData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    group_index = source.ReadInt32();
-                    obj.group5 = group_index;
+                    number = source.ReadInt32();
+                    obj.group5 = number;
                     break;
                 case 7:
                     if (obj == null)
                     {
-                        GroupData groupData7 = new GroupData();
-                        ProtoReader.NoteObject(groupData7, source);
-                        obj = groupData7;
+                        GroupData created = new GroupData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    group_index = source.ReadInt32();
-                    obj.group6 = group_index;
+                    number = source.ReadInt32();
+                    obj.group6 = number;
                     break;
                 case 8:
                     if (obj == null)
                     {
-                        GroupData groupData8 = new GroupData();
-                        ProtoReader.NoteObject(groupData8, source);
-                        obj = groupData8;
+                        GroupData created = new GroupData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    group_index = source.ReadInt32();
-                    obj.group7 = group_index;
+                    number = source.ReadInt32();
+                    obj.group7 = number;
                     break;
                 case 9:
                     if (obj == null)
                     {
-                        GroupData groupData9 = new GroupData();
-                        ProtoReader.NoteObject(groupData9, source);
-                        obj = groupData9;
+                        GroupData created = new GroupData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    group_index = source.ReadInt32();
-                    obj.group8 = group_index;
+                    number = source.ReadInt32();
+                    obj.group8 = number;
                     break;
                 case 10:
                     if (obj == null)
                     {
-                        GroupData groupData10 = new GroupData();
-                        ProtoReader.NoteObject(groupData10, source);
-                        obj = groupData10;
+                        GroupData created = new GroupData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    // Fields 10 to 12 reuse the group_index local for ability_level_index,
+                    // Fields 10 to 12 reuse the number local for ability_level_index,
                     // effect_set_index and scope.
-                    group_index = source.ReadInt32();
-                    obj.ability_level_index = group_index;
+                    number = source.ReadInt32();
+                    obj.ability_level_index = number;
                     break;
                 case 11:
                     if (obj == null)
                     {
-                        GroupData groupData11 = new GroupData();
-                        ProtoReader.NoteObject(groupData11, source);
-                        obj = groupData11;
+                        GroupData created = new GroupData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    group_index = source.ReadInt32();
-                    obj.effect_set_index = group_index;
+                    number = source.ReadInt32();
+                    obj.effect_set_index = number;
                     break;
                 case 12:
                     if (obj == null)
                     {
-                        GroupData groupData12 = new GroupData();
-                        ProtoReader.NoteObject(groupData12, source);
-                        obj = groupData12;
+                        GroupData created = new GroupData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    group_index = source.ReadInt32();
-                    obj.scope = group_index;
+                    number = source.ReadInt32();
+                    obj.scope = number;
                     break;
                 case 13:
                     if (obj == null)
                     {
-                        GroupData groupData13 = new GroupData();
-                        ProtoReader.NoteObject(groupData13, source);
-                        obj = groupData13;
+                        GroupData created = new GroupData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // Fields 13 and 14 go to name and text. A null read leaves the current value
                     // in place.
-                    string name = source.ReadString();
-                    if (name != null)
+                    string text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.name = name;
+                        obj.name = text;
                     }
                     break;
                 case 14:
                     if (obj == null)
                     {
-                        GroupData groupData14 = new GroupData();
-                        ProtoReader.NoteObject(groupData14, source);
-                        obj = groupData14;
+                        GroupData created = new GroupData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    name = source.ReadString();
-                    if (name != null)
+                    text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.text = name;
+                        obj.text = text;
                     }
                     break;
                 default:
                     if (obj == null)
                     {
-                        GroupData groupData15 = new GroupData();
-                        ProtoReader.NoteObject(groupData15, source);
-                        obj = groupData15;
+                        GroupData created = new GroupData();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.SkipField();
                     break;
@@ -1127,9 +1120,9 @@ public sealed partial class GameDataSerializer : TypeModel
         // null.
         if (obj == null)
         {
-            GroupData groupData16 = new GroupData();
-            ProtoReader.NoteObject(groupData16, source);
-            obj = groupData16;
+            GroupData created = new GroupData();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
