@@ -15,127 +15,127 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 		// A zero is not written at all, so the reader never sees the field and keeps whatever the
 		// target object already holds. A zero round-trips as zero only when the object being read
 		// into starts with zero there.
-		int num = obj.map_area_detail_index;
-		if (num != 0)
+		int number = obj.map_area_detail_index;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// WriteInt32 writes a plain varint, not a zigzag one. A negative value takes ten
 			// bytes, while 300 takes two (0xAC 0x02).
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.map_area_index;
-		if (num != 0)
+		number = obj.map_area_index;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.next_map_area_detail_index;
-		if (num != 0)
+		number = obj.next_map_area_detail_index;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.mode;
-		if (num != 0)
+		number = obj.mode;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.rank;
-		if (num != 0)
+		number = obj.rank;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.need_tp;
-		if (num != 0)
+		number = obj.need_tp;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.need_hunter_post_level;
-		if (num != 0)
+		number = obj.need_hunter_post_level;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.exp;
-		if (num != 0)
+		number = obj.exp;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.field_index;
-		if (num != 0)
+		number = obj.field_index;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.find_piece_item_index;
-		if (num != 0)
+		number = obj.find_piece_item_index;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.find_boss_item_index;
-		if (num != 0)
+		number = obj.find_boss_item_index;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.find_monster_count;
-		if (num != 0)
+		number = obj.find_monster_count;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.boss_team_index;
-		if (num != 0)
+		number = obj.boss_team_index;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.rating_reward_gold;
-		if (num != 0)
+		number = obj.rating_reward_gold;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.rating_reward_gold2;
-		if (num != 0)
+		number = obj.rating_reward_gold2;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.rating_reward_gold3;
-		if (num != 0)
+		number = obj.rating_reward_gold3;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.complete_reward_set;
-		if (num != 0)
+		number = obj.complete_reward_set;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.complete_reward_set2;
-		if (num != 0)
+		number = obj.complete_reward_set2;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.travel_event_index;
-		if (num != 0)
+		number = obj.travel_event_index;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// entry_condition_text is the last field, so a null value returns from the method here.
 		// Any field added after field 20 must be written before this check, or it would be dropped
 		// whenever the text is null.
-		string text = obj.entry_condition_text;
-		if (text == null)
+		string entry_condition_text = obj.entry_condition_text;
+		if (entry_condition_text == null)
 		{
 			return;
 		}
@@ -143,7 +143,7 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 		// above 127, so it takes two bytes as a varint. Fields 16 and up in this record all pay a
 		// two-byte header, while fields 1 to 15 pay one byte.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.String, dest);
-		global::ProtoBuf.ProtoWriter.WriteString(text, dest);
+		global::ProtoBuf.ProtoWriter.WriteString(entry_condition_text, dest);
 	}
 
 	/// <summary>
@@ -153,12 +153,12 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static global::Model.MapAreaDetailData Read(global::Model.MapAreaDetailData obj, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
+		int field;
 		// Reads headers until ReadFieldHeader returns zero or less, which marks the end of this
 		// record. A field number seen twice is assigned twice, so the last value wins.
-		while ((num = source.ReadFieldHeader()) > 0)
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -166,237 +166,217 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 				// the reader through NoteObject before any of its members are set.
 				if (obj == null)
 				{
-					object obj2 = new global::Model.MapAreaDetailData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-					obj = (global::Model.MapAreaDetailData)obj2;
+					obj = new global::Model.MapAreaDetailData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.map_area_detail_index = num2;
+				int number = source.ReadInt32();
+				obj.map_area_detail_index = number;
 				break;
 			}
 			case 2:
 			{
 				if (obj == null)
 				{
-					object obj3 = new global::Model.MapAreaDetailData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-					obj = (global::Model.MapAreaDetailData)obj3;
+					obj = new global::Model.MapAreaDetailData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.map_area_index = num2;
+				int number = source.ReadInt32();
+				obj.map_area_index = number;
 				break;
 			}
 			case 3:
 			{
 				if (obj == null)
 				{
-					object obj4 = new global::Model.MapAreaDetailData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-					obj = (global::Model.MapAreaDetailData)obj4;
+					obj = new global::Model.MapAreaDetailData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.next_map_area_detail_index = num2;
+				int number = source.ReadInt32();
+				obj.next_map_area_detail_index = number;
 				break;
 			}
 			case 4:
 			{
 				if (obj == null)
 				{
-					object obj5 = new global::Model.MapAreaDetailData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-					obj = (global::Model.MapAreaDetailData)obj5;
+					obj = new global::Model.MapAreaDetailData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.mode = num2;
+				int number = source.ReadInt32();
+				obj.mode = number;
 				break;
 			}
 			case 5:
 			{
 				if (obj == null)
 				{
-					object obj6 = new global::Model.MapAreaDetailData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj6, source);
-					obj = (global::Model.MapAreaDetailData)obj6;
+					obj = new global::Model.MapAreaDetailData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.rank = num2;
+				int number = source.ReadInt32();
+				obj.rank = number;
 				break;
 			}
 			case 6:
 			{
 				if (obj == null)
 				{
-					object obj7 = new global::Model.MapAreaDetailData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj7, source);
-					obj = (global::Model.MapAreaDetailData)obj7;
+					obj = new global::Model.MapAreaDetailData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.need_tp = num2;
+				int number = source.ReadInt32();
+				obj.need_tp = number;
 				break;
 			}
 			case 7:
 			{
 				if (obj == null)
 				{
-					object obj8 = new global::Model.MapAreaDetailData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj8, source);
-					obj = (global::Model.MapAreaDetailData)obj8;
+					obj = new global::Model.MapAreaDetailData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.need_hunter_post_level = num2;
+				int number = source.ReadInt32();
+				obj.need_hunter_post_level = number;
 				break;
 			}
 			case 8:
 			{
 				if (obj == null)
 				{
-					object obj9 = new global::Model.MapAreaDetailData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj9, source);
-					obj = (global::Model.MapAreaDetailData)obj9;
+					obj = new global::Model.MapAreaDetailData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.exp = num2;
+				int number = source.ReadInt32();
+				obj.exp = number;
 				break;
 			}
 			case 9:
 			{
 				if (obj == null)
 				{
-					object obj10 = new global::Model.MapAreaDetailData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj10, source);
-					obj = (global::Model.MapAreaDetailData)obj10;
+					obj = new global::Model.MapAreaDetailData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.field_index = num2;
+				int number = source.ReadInt32();
+				obj.field_index = number;
 				break;
 			}
 			case 10:
 			{
 				if (obj == null)
 				{
-					object obj11 = new global::Model.MapAreaDetailData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj11, source);
-					obj = (global::Model.MapAreaDetailData)obj11;
+					obj = new global::Model.MapAreaDetailData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.find_piece_item_index = num2;
+				int number = source.ReadInt32();
+				obj.find_piece_item_index = number;
 				break;
 			}
 			case 11:
 			{
 				if (obj == null)
 				{
-					object obj12 = new global::Model.MapAreaDetailData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj12, source);
-					obj = (global::Model.MapAreaDetailData)obj12;
+					obj = new global::Model.MapAreaDetailData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.find_boss_item_index = num2;
+				int number = source.ReadInt32();
+				obj.find_boss_item_index = number;
 				break;
 			}
 			case 12:
 			{
 				if (obj == null)
 				{
-					object obj13 = new global::Model.MapAreaDetailData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj13, source);
-					obj = (global::Model.MapAreaDetailData)obj13;
+					obj = new global::Model.MapAreaDetailData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.find_monster_count = num2;
+				int number = source.ReadInt32();
+				obj.find_monster_count = number;
 				break;
 			}
 			case 13:
 			{
 				if (obj == null)
 				{
-					object obj14 = new global::Model.MapAreaDetailData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj14, source);
-					obj = (global::Model.MapAreaDetailData)obj14;
+					obj = new global::Model.MapAreaDetailData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.boss_team_index = num2;
+				int number = source.ReadInt32();
+				obj.boss_team_index = number;
 				break;
 			}
 			case 14:
 			{
 				if (obj == null)
 				{
-					object obj15 = new global::Model.MapAreaDetailData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj15, source);
-					obj = (global::Model.MapAreaDetailData)obj15;
+					obj = new global::Model.MapAreaDetailData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.rating_reward_gold = num2;
+				int number = source.ReadInt32();
+				obj.rating_reward_gold = number;
 				break;
 			}
 			case 15:
 			{
 				if (obj == null)
 				{
-					object obj16 = new global::Model.MapAreaDetailData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj16, source);
-					obj = (global::Model.MapAreaDetailData)obj16;
+					obj = new global::Model.MapAreaDetailData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.rating_reward_gold2 = num2;
+				int number = source.ReadInt32();
+				obj.rating_reward_gold2 = number;
 				break;
 			}
 			case 16:
 			{
 				if (obj == null)
 				{
-					object obj17 = new global::Model.MapAreaDetailData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj17, source);
-					obj = (global::Model.MapAreaDetailData)obj17;
+					obj = new global::Model.MapAreaDetailData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.rating_reward_gold3 = num2;
+				int number = source.ReadInt32();
+				obj.rating_reward_gold3 = number;
 				break;
 			}
 			case 17:
 			{
 				if (obj == null)
 				{
-					object obj18 = new global::Model.MapAreaDetailData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj18, source);
-					obj = (global::Model.MapAreaDetailData)obj18;
+					obj = new global::Model.MapAreaDetailData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.complete_reward_set = num2;
+				int number = source.ReadInt32();
+				obj.complete_reward_set = number;
 				break;
 			}
 			case 18:
 			{
 				if (obj == null)
 				{
-					object obj19 = new global::Model.MapAreaDetailData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj19, source);
-					obj = (global::Model.MapAreaDetailData)obj19;
+					obj = new global::Model.MapAreaDetailData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.complete_reward_set2 = num2;
+				int number = source.ReadInt32();
+				obj.complete_reward_set2 = number;
 				break;
 			}
 			case 19:
 			{
 				if (obj == null)
 				{
-					object obj20 = new global::Model.MapAreaDetailData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj20, source);
-					obj = (global::Model.MapAreaDetailData)obj20;
+					obj = new global::Model.MapAreaDetailData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.travel_event_index = num2;
+				int number = source.ReadInt32();
+				obj.travel_event_index = number;
 				break;
 			}
 			case 20:
 			{
 				if (obj == null)
 				{
-					object obj21 = new global::Model.MapAreaDetailData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj21, source);
-					obj = (global::Model.MapAreaDetailData)obj21;
+					obj = new global::Model.MapAreaDetailData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				string text = source.ReadString();
 				// A null result leaves the existing entry_condition_text in place rather than
@@ -414,9 +394,8 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 				// those fields are lost.
 				if (obj == null)
 				{
-					object obj22 = new global::Model.MapAreaDetailData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj22, source);
-					obj = (global::Model.MapAreaDetailData)obj22;
+					obj = new global::Model.MapAreaDetailData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				// SkipField consumes the payload of the unknown field so the next ReadFieldHeader
 				// starts at the following header.
@@ -429,9 +408,8 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 		// returns null.
 		if (obj == null)
 		{
-			object obj23 = new global::Model.MapAreaDetailData();
-			global::ProtoBuf.ProtoReader.NoteObject(obj23, source);
-			obj = (global::Model.MapAreaDetailData)obj23;
+			obj = new global::Model.MapAreaDetailData();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -446,11 +424,11 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Model.MapData), obj.GetType());
 		}
-		int num = obj.map_index;
-		if (num != 0)
+		int number = obj.map_index;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// text is the last field of MapData, so the early return on null only skips field 2. A
 		// later field would need to go before this check.
@@ -469,30 +447,28 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static global::Model.MapData Read(global::Model.MapData obj, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (obj == null)
 				{
-					object obj2 = new global::Model.MapData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-					obj = (global::Model.MapData)obj2;
+					obj = new global::Model.MapData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.map_index = num2;
+				int number = source.ReadInt32();
+				obj.map_index = number;
 				break;
 			}
 			case 2:
 			{
 				if (obj == null)
 				{
-					object obj3 = new global::Model.MapData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-					obj = (global::Model.MapData)obj3;
+					obj = new global::Model.MapData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -505,9 +481,8 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					object obj4 = new global::Model.MapData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-					obj = (global::Model.MapData)obj4;
+					obj = new global::Model.MapData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				source.SkipField();
 				break;
@@ -516,9 +491,8 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 		}
 		if (obj == null)
 		{
-			object obj5 = new global::Model.MapData();
-			global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-			obj = (global::Model.MapData)obj5;
+			obj = new global::Model.MapData();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -533,25 +507,25 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Model.RaceData), obj.GetType());
 		}
-		int num = obj.race_index;
-		if (num != 0)
+		int number = obj.race_index;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// Here null strings are skipped inside an if block rather than by returning, so the method
 		// always reaches its end. Fields written after field 3 would still be written.
-		string text = obj.name;
-		if (text != null)
+		string name = obj.name;
+		if (name != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.ProtoWriter.WriteString(text, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(name, dest);
 		}
-		string text2 = obj.text;
-		if (text2 != null)
+		string text = obj.text;
+		if (text != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.ProtoWriter.WriteString(text2, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(text, dest);
 		}
 	}
 
@@ -560,30 +534,28 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static global::Model.RaceData Read(global::Model.RaceData obj, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (obj == null)
 				{
-					object obj2 = new global::Model.RaceData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-					obj = (global::Model.RaceData)obj2;
+					obj = new global::Model.RaceData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.race_index = num2;
+				int number = source.ReadInt32();
+				obj.race_index = number;
 				break;
 			}
 			case 2:
 			{
 				if (obj == null)
 				{
-					object obj3 = new global::Model.RaceData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-					obj = (global::Model.RaceData)obj3;
+					obj = new global::Model.RaceData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -596,9 +568,8 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					object obj4 = new global::Model.RaceData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-					obj = (global::Model.RaceData)obj4;
+					obj = new global::Model.RaceData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -611,9 +582,8 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					object obj5 = new global::Model.RaceData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-					obj = (global::Model.RaceData)obj5;
+					obj = new global::Model.RaceData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				source.SkipField();
 				break;
@@ -622,9 +592,8 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 		}
 		if (obj == null)
 		{
-			object obj6 = new global::Model.RaceData();
-			global::ProtoBuf.ProtoReader.NoteObject(obj6, source);
-			obj = (global::Model.RaceData)obj6;
+			obj = new global::Model.RaceData();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -638,29 +607,29 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Model.RankGradeRewardData), obj.GetType());
 		}
-		int num = obj.rank_grade_index;
-		if (num != 0)
+		int number = obj.rank_grade_index;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.battle_point;
-		if (num != 0)
+		number = obj.battle_point;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.reward_item_index;
-		if (num != 0)
+		number = obj.reward_item_index;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.reward_quantity;
-		if (num != 0)
+		number = obj.reward_quantity;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 	}
 
@@ -670,66 +639,61 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static global::Model.RankGradeRewardData Read(global::Model.RankGradeRewardData obj, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (obj == null)
 				{
-					object obj2 = new global::Model.RankGradeRewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-					obj = (global::Model.RankGradeRewardData)obj2;
+					obj = new global::Model.RankGradeRewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.rank_grade_index = num2;
+				int number = source.ReadInt32();
+				obj.rank_grade_index = number;
 				break;
 			}
 			case 2:
 			{
 				if (obj == null)
 				{
-					object obj3 = new global::Model.RankGradeRewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-					obj = (global::Model.RankGradeRewardData)obj3;
+					obj = new global::Model.RankGradeRewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.battle_point = num2;
+				int number = source.ReadInt32();
+				obj.battle_point = number;
 				break;
 			}
 			case 3:
 			{
 				if (obj == null)
 				{
-					object obj4 = new global::Model.RankGradeRewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-					obj = (global::Model.RankGradeRewardData)obj4;
+					obj = new global::Model.RankGradeRewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.reward_item_index = num2;
+				int number = source.ReadInt32();
+				obj.reward_item_index = number;
 				break;
 			}
 			case 4:
 			{
 				if (obj == null)
 				{
-					object obj5 = new global::Model.RankGradeRewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-					obj = (global::Model.RankGradeRewardData)obj5;
+					obj = new global::Model.RankGradeRewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.reward_quantity = num2;
+				int number = source.ReadInt32();
+				obj.reward_quantity = number;
 				break;
 			}
 			default:
 			{
 				if (obj == null)
 				{
-					object obj6 = new global::Model.RankGradeRewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj6, source);
-					obj = (global::Model.RankGradeRewardData)obj6;
+					obj = new global::Model.RankGradeRewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				source.SkipField();
 				break;
@@ -738,9 +702,8 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 		}
 		if (obj == null)
 		{
-			object obj7 = new global::Model.RankGradeRewardData();
-			global::ProtoBuf.ProtoReader.NoteObject(obj7, source);
-			obj = (global::Model.RankGradeRewardData)obj7;
+			obj = new global::Model.RankGradeRewardData();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -756,29 +719,29 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 		}
 		// Field 1 here is reward_quantity and field 4 is rank. Field numbers are the wire
 		// contract, not the member order, and Read maps them back the same way.
-		int num = obj.reward_quantity;
-		if (num != 0)
+		int number = obj.reward_quantity;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.reward_item_index;
-		if (num != 0)
+		number = obj.reward_item_index;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.pos;
-		if (num != 0)
+		number = obj.pos;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.rank;
-		if (num != 0)
+		number = obj.rank;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 	}
 
@@ -788,66 +751,61 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static global::Model.RankingRewardData Read(global::Model.RankingRewardData obj, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (obj == null)
 				{
-					object obj2 = new global::Model.RankingRewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-					obj = (global::Model.RankingRewardData)obj2;
+					obj = new global::Model.RankingRewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.reward_quantity = num2;
+				int number = source.ReadInt32();
+				obj.reward_quantity = number;
 				break;
 			}
 			case 2:
 			{
 				if (obj == null)
 				{
-					object obj3 = new global::Model.RankingRewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-					obj = (global::Model.RankingRewardData)obj3;
+					obj = new global::Model.RankingRewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.reward_item_index = num2;
+				int number = source.ReadInt32();
+				obj.reward_item_index = number;
 				break;
 			}
 			case 3:
 			{
 				if (obj == null)
 				{
-					object obj4 = new global::Model.RankingRewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-					obj = (global::Model.RankingRewardData)obj4;
+					obj = new global::Model.RankingRewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.pos = num2;
+				int number = source.ReadInt32();
+				obj.pos = number;
 				break;
 			}
 			case 4:
 			{
 				if (obj == null)
 				{
-					object obj5 = new global::Model.RankingRewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-					obj = (global::Model.RankingRewardData)obj5;
+					obj = new global::Model.RankingRewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.rank = num2;
+				int number = source.ReadInt32();
+				obj.rank = number;
 				break;
 			}
 			default:
 			{
 				if (obj == null)
 				{
-					object obj6 = new global::Model.RankingRewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj6, source);
-					obj = (global::Model.RankingRewardData)obj6;
+					obj = new global::Model.RankingRewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				source.SkipField();
 				break;
@@ -856,9 +814,8 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 		}
 		if (obj == null)
 		{
-			object obj7 = new global::Model.RankingRewardData();
-			global::ProtoBuf.ProtoReader.NoteObject(obj7, source);
-			obj = (global::Model.RankingRewardData)obj7;
+			obj = new global::Model.RankingRewardData();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -872,23 +829,23 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Model.RewardData), obj.GetType());
 		}
-		int num = obj.reward_index;
-		if (num != 0)
+		int number = obj.reward_index;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.count;
-		if (num != 0)
+		number = obj.count;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.filter;
-		if (num != 0)
+		number = obj.filter;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 	}
 
@@ -898,54 +855,50 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static global::Model.RewardData Read(global::Model.RewardData obj, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (obj == null)
 				{
-					object obj2 = new global::Model.RewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-					obj = (global::Model.RewardData)obj2;
+					obj = new global::Model.RewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.reward_index = num2;
+				int number = source.ReadInt32();
+				obj.reward_index = number;
 				break;
 			}
 			case 2:
 			{
 				if (obj == null)
 				{
-					object obj3 = new global::Model.RewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-					obj = (global::Model.RewardData)obj3;
+					obj = new global::Model.RewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.count = num2;
+				int number = source.ReadInt32();
+				obj.count = number;
 				break;
 			}
 			case 3:
 			{
 				if (obj == null)
 				{
-					object obj4 = new global::Model.RewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-					obj = (global::Model.RewardData)obj4;
+					obj = new global::Model.RewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.filter = num2;
+				int number = source.ReadInt32();
+				obj.filter = number;
 				break;
 			}
 			default:
 			{
 				if (obj == null)
 				{
-					object obj5 = new global::Model.RewardData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-					obj = (global::Model.RewardData)obj5;
+					obj = new global::Model.RewardData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				source.SkipField();
 				break;
@@ -954,9 +907,8 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 		}
 		if (obj == null)
 		{
-			object obj6 = new global::Model.RewardData();
-			global::ProtoBuf.ProtoReader.NoteObject(obj6, source);
-			obj = (global::Model.RewardData)obj6;
+			obj = new global::Model.RewardData();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -971,39 +923,39 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Model.RewardSetData), obj.GetType());
 		}
-		int num = obj.reward_set_index;
-		if (num != 0)
+		int number = obj.reward_set_index;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.reward_index;
-		if (num != 0)
+		number = obj.reward_index;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.index;
-		if (num != 0)
+		number = obj.index;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.value;
-		if (num != 0)
+		number = obj.value;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// prob is compared with 0f, so both 0 and -0 are left out. A NaN compares unequal to 0f
 		// and is written.
-		float num2 = obj.prob;
-		if (num2 != 0f)
+		float prob = obj.prob;
+		if (prob != 0f)
 		{
 			// Fixed32 always writes the float as four bytes whatever its value. It is read back
 			// with ReadSingle in case 5 of the matching Read.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, dest);
-			global::ProtoBuf.ProtoWriter.WriteSingle(num2, dest);
+			global::ProtoBuf.ProtoWriter.WriteSingle(prob, dest);
 		}
 	}
 
@@ -1013,78 +965,72 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static global::Model.RewardSetData Read(global::Model.RewardSetData obj, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
 				if (obj == null)
 				{
-					object obj2 = new global::Model.RewardSetData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-					obj = (global::Model.RewardSetData)obj2;
+					obj = new global::Model.RewardSetData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.reward_set_index = num2;
+				int prob = source.ReadInt32();
+				obj.reward_set_index = prob;
 				break;
 			}
 			case 2:
 			{
 				if (obj == null)
 				{
-					object obj3 = new global::Model.RewardSetData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-					obj = (global::Model.RewardSetData)obj3;
+					obj = new global::Model.RewardSetData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.reward_index = num2;
+				int prob = source.ReadInt32();
+				obj.reward_index = prob;
 				break;
 			}
 			case 3:
 			{
 				if (obj == null)
 				{
-					object obj4 = new global::Model.RewardSetData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-					obj = (global::Model.RewardSetData)obj4;
+					obj = new global::Model.RewardSetData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.index = num2;
+				int prob = source.ReadInt32();
+				obj.index = prob;
 				break;
 			}
 			case 4:
 			{
 				if (obj == null)
 				{
-					object obj5 = new global::Model.RewardSetData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-					obj = (global::Model.RewardSetData)obj5;
+					obj = new global::Model.RewardSetData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int num2 = source.ReadInt32();
-				obj.value = num2;
+				int prob = source.ReadInt32();
+				obj.value = prob;
 				break;
 			}
 			case 5:
 			{
 				if (obj == null)
 				{
-					object obj6 = new global::Model.RewardSetData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj6, source);
-					obj = (global::Model.RewardSetData)obj6;
+					obj = new global::Model.RewardSetData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				float num2 = source.ReadSingle();
-				obj.prob = num2;
+				float prob = source.ReadSingle();
+				obj.prob = prob;
 				break;
 			}
 			default:
 			{
 				if (obj == null)
 				{
-					object obj7 = new global::Model.RewardSetData();
-					global::ProtoBuf.ProtoReader.NoteObject(obj7, source);
-					obj = (global::Model.RewardSetData)obj7;
+					obj = new global::Model.RewardSetData();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
 				source.SkipField();
 				break;
@@ -1093,9 +1039,8 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 		}
 		if (obj == null)
 		{
-			object obj8 = new global::Model.RewardSetData();
-			global::ProtoBuf.ProtoReader.NoteObject(obj8, source);
-			obj = (global::Model.RewardSetData)obj8;
+			obj = new global::Model.RewardSetData();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -1110,35 +1055,35 @@ public sealed partial class GameDataSerializer : global::ProtoBuf.Meta.TypeModel
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Model.ScenarioCharacterData), obj.GetType());
 		}
-		int num = obj.scenario_character_index;
-		if (num != 0)
+		int number = obj.scenario_character_index;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.base_texture_name;
-		if (num != 0)
+		number = obj.base_texture_name;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.face1_texture_name;
-		if (num != 0)
+		number = obj.face1_texture_name;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.face2_texture_name;
-		if (num != 0)
+		number = obj.face2_texture_name;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		num = obj.face3_texture_name;
-		if (num != 0)
+		number = obj.face3_texture_name;
+		if (number != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 	}
 }
