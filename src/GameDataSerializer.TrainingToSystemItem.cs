@@ -9,13 +9,13 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel
 {
 	private static void Write(Model.TrainingData obj, ProtoBuf.ProtoWriter dest)
 	{
-		if((object)obj.GetType() != (object)typeof(Model.TrainingData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.TrainingData), obj.GetType());
-		int num;
+		if(obj.GetType() != typeof(Model.TrainingData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.TrainingData), obj.GetType());
+		int number;
 		// training_index
-		if((num = obj.training_index) != (default(int)))
+		if((number = obj.training_index) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		string str;
 		// name
@@ -25,28 +25,28 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteString(str, dest);
 		}
 		// training_second
-		if((num = obj.training_second) != (default(int)))
+		if((number = obj.training_second) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// reward_set
-		if((num = obj.reward_set) != (default(int)))
+		if((number = obj.reward_set) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// building_level_limit
-		if((num = obj.building_level_limit) != (default(int)))
+		if((number = obj.building_level_limit) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// ref_score_index
-		if((num = obj.ref_score_index) != (default(int)))
+		if((number = obj.ref_score_index) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// training_trigger_condition_json
 		if((str = obj.training_trigger_condition_json) != null)
@@ -61,32 +61,32 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteString(str, dest);
 		}
 		// buy_shop_item_index
-		if((num = obj.buy_shop_item_index) != (default(int)))
+		if((number = obj.buy_shop_item_index) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// gold
-		if((num = obj.gold) != (default(int)))
+		if((number = obj.gold) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// reward_exp
-		if((num = obj.reward_exp) != (default(int)))
+		if((number = obj.reward_exp) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 	}
 
 	private static Model.TrainingData Read(Model.TrainingData obj, ProtoBuf.ProtoReader source)
 	{
-		int num;
+		int field;
 		string str;
-		while ((num = source.ReadFieldHeader()) > 0)
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch(num)
+			switch(field)
 			{
 				case 1:
 					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TrainingData(), source); }
@@ -147,65 +147,65 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void Write(Model.TravelEventData obj, ProtoBuf.ProtoWriter dest)
 	{
-		if((object)obj.GetType() != (object)typeof(Model.TravelEventData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.TravelEventData), obj.GetType());
-		int num;
+		if(obj.GetType() != typeof(Model.TravelEventData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.TravelEventData), obj.GetType());
+		int number;
 		// index
-		if((num = obj.index) != (default(int)))
+		if((number = obj.index) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// travel_event_index
-		if((num = obj.travel_event_index) != (default(int)))
+		if((number = obj.travel_event_index) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// event_index
-		if((num = obj.event_index) != (default(int)))
+		if((number = obj.event_index) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
-		float single;
+		float prob;
 		// prob
-		if((single = obj.prob) != (default(float)))
+		if((prob = obj.prob) != (default(float)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, dest);
-			ProtoBuf.ProtoWriter.WriteSingle(single, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(prob, dest);
 		}
 		// reward_set
-		if((num = obj.reward_set) != (default(int)))
+		if((number = obj.reward_set) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// team_index
-		if((num = obj.team_index) != (default(int)))
+		if((number = obj.team_index) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// victory_reward_set
-		if((num = obj.victory_reward_set) != (default(int)))
+		if((number = obj.victory_reward_set) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// victory_reward_set2
-		if((num = obj.victory_reward_set2) != (default(int)))
+		if((number = obj.victory_reward_set2) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 	}
 
 	private static Model.TravelEventData Read(Model.TravelEventData obj, ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch(num)
+			switch(field)
 			{
 				case 1:
 					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.TravelEventData(), source); }
@@ -251,25 +251,25 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void Write(Model.WeatherData obj, ProtoBuf.ProtoWriter dest)
 	{
-		if((object)obj.GetType() != (object)typeof(Model.WeatherData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.WeatherData), obj.GetType());
-		int num;
+		if(obj.GetType() != typeof(Model.WeatherData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.WeatherData), obj.GetType());
+		int number;
 		// weather_index
-		if((num = obj.weather_index) != (default(int)))
+		if((number = obj.weather_index) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// effect_set_index
-		if((num = obj.effect_set_index) != (default(int)))
+		if((number = obj.effect_set_index) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// effect_set_index2
-		if((num = obj.effect_set_index2) != (default(int)))
+		if((number = obj.effect_set_index2) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		string str;
 		// name
@@ -285,20 +285,20 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteString(str, dest);
 		}
 		// battle_effect_set_index
-		if((num = obj.battle_effect_set_index) != (default(int)))
+		if((number = obj.battle_effect_set_index) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 	}
 
 	private static Model.WeatherData Read(Model.WeatherData obj, ProtoBuf.ProtoReader source)
 	{
-		int num;
+		int field;
 		string str;
-		while ((num = source.ReadFieldHeader()) > 0)
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch(num)
+			switch(field)
 			{
 				case 1:
 					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.WeatherData(), source); }
@@ -338,28 +338,28 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void Write(Model.EquipLevelData obj, ProtoBuf.ProtoWriter dest)
 	{
-		if((object)obj.GetType() != (object)typeof(Model.EquipLevelData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.EquipLevelData), obj.GetType());
-		int num;
+		if(obj.GetType() != typeof(Model.EquipLevelData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.EquipLevelData), obj.GetType());
+		int number;
 		// level_index
-		if((num = obj.level_index) != (default(int)))
+		if((number = obj.level_index) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// next_exp
-		if((num = obj.next_exp) != (default(int)))
+		if((number = obj.next_exp) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 	}
 
 	private static Model.EquipLevelData Read(Model.EquipLevelData obj, ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch(num)
+			switch(field)
 			{
 				case 1:
 					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.EquipLevelData(), source); }
@@ -381,13 +381,13 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void Write(Model.StageData obj, ProtoBuf.ProtoWriter dest)
 	{
-		if((object)obj.GetType() != (object)typeof(Model.StageData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.StageData), obj.GetType());
-		int num;
+		if(obj.GetType() != typeof(Model.StageData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.StageData), obj.GetType());
+		int number;
 		// field_index
-		if((num = obj.field_index) != (default(int)))
+		if((number = obj.field_index) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		string str;
 		// adventure_prefab_name
@@ -400,11 +400,11 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel
 
 	private static Model.StageData Read(Model.StageData obj, ProtoBuf.ProtoReader source)
 	{
-		int num;
+		int field;
 		string str;
-		while ((num = source.ReadFieldHeader()) > 0)
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch(num)
+			switch(field)
 			{
 				case 1:
 					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.StageData(), source); }
@@ -427,86 +427,86 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel
 
 	private static void Write(Model.SystemItemData obj, ProtoBuf.ProtoWriter dest)
 	{
-		if((object)obj.GetType() != (object)typeof(Model.SystemItemData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.SystemItemData), obj.GetType());
-		long num;
+		if(obj.GetType() != typeof(Model.SystemItemData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Model.SystemItemData), obj.GetType());
+		long system_item_index;
 		// system_item_index
-		if((num = obj.system_item_index) != (default(long)))
+		if((system_item_index = obj.system_item_index) != (default(long)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt64(system_item_index, dest);
 		}
-		int num2;
+		int number;
 		// item_index
-		if((num2 = obj.item_index) != (default(int)))
+		if((number = obj.item_index) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// level
-		if((num2 = obj.level) != (default(int)))
+		if((number = obj.level) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// exp
-		if((num2 = obj.exp) != (default(int)))
+		if((number = obj.exp) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// damage
-		if((num2 = obj.damage) != (default(int)))
+		if((number = obj.damage) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// defense
-		if((num2 = obj.defense) != (default(int)))
+		if((number = obj.defense) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// speed
-		if((num2 = obj.speed) != (default(int)))
+		if((number = obj.speed) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// dexterity
-		if((num2 = obj.dexterity) != (default(int)))
+		if((number = obj.dexterity) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// health
-		if((num2 = obj.health) != (default(int)))
+		if((number = obj.health) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// quantity
-		if((num2 = obj.quantity) != (default(int)))
+		if((number = obj.quantity) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// soul
-		if((num2 = obj.soul) != (default(int)))
+		if((number = obj.soul) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// max_soul
-		if((num2 = obj.max_soul) != (default(int)))
+		if((number = obj.max_soul) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// awake
-		if((num2 = obj.awake) != (default(int)))
+		if((number = obj.awake) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		string str;
 		// register_time
@@ -516,98 +516,98 @@ public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteString(str, dest);
 		}
 		// ability1
-		if((num2 = obj.ability1) != (default(int)))
+		if((number = obj.ability1) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// ability2
-		if((num2 = obj.ability2) != (default(int)))
+		if((number = obj.ability2) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// ability3
-		if((num2 = obj.ability3) != (default(int)))
+		if((number = obj.ability3) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// ability4
-		if((num2 = obj.ability4) != (default(int)))
+		if((number = obj.ability4) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// team_index
-		if((num2 = obj.team_index) != (default(int)))
+		if((number = obj.team_index) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// position
-		if((num2 = obj.position) != (default(int)))
+		if((number = obj.position) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// boss
-		if((num2 = obj.boss) != (default(int)))
+		if((number = obj.boss) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// add_damage
-		if((num2 = obj.add_damage) != (default(int)))
+		if((number = obj.add_damage) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// add_health
-		if((num2 = obj.add_health) != (default(int)))
+		if((number = obj.add_health) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// equip1
-		if((num2 = obj.equip1) != (default(int)))
+		if((number = obj.equip1) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// equip2
-		if((num2 = obj.equip2) != (default(int)))
+		if((number = obj.equip2) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// equip3
-		if((num2 = obj.equip3) != (default(int)))
+		if((number = obj.equip3) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// equip4
-		if((num2 = obj.equip4) != (default(int)))
+		if((number = obj.equip4) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 		// priority
-		if((num2 = obj.priority) != (default(int)))
+		if((number = obj.priority) != (default(int)))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(number, dest);
 		}
 	}
 
 	private static Model.SystemItemData Read(Model.SystemItemData obj, ProtoBuf.ProtoReader source)
 	{
-		int num;
+		int field;
 		string str;
-		while ((num = source.ReadFieldHeader()) > 0)
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch(num)
+			switch(field)
 			{
 				case 1:
 					if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new Model.SystemItemData(), source); }
