@@ -10,13 +10,13 @@
         /// </summary>
         private static global::Model.ScenarioCharacterData Read(global::Model.ScenarioCharacterData instance, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
+            int field;
             // ReadFieldHeader returns 0 at the end of this message, which ends the loop. Each
             // field number must match the one Write uses for the same member. Renumbering a field
             // breaks every stored record.
-            while ((num = reader.ReadFieldHeader()) > 0)
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                     {
@@ -132,107 +132,107 @@
         {
             // Only the exact type is accepted. A derived instance would lose every member the
             // subclass adds, so it throws instead of writing a partial record.
-            if ((object)instance.GetType() != typeof(global::Model.ScenarioData))
+            if (instance.GetType() != typeof(global::Model.ScenarioData))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Model.ScenarioData), instance.GetType());
             }
 
-            int num = instance.scenario_index;
+            int scenario_index = instance.scenario_index;
             // Zero is never written. On read, a missing field 1 means the member keeps the value
             // of the target instance, so zero only round-trips when that instance also holds zero.
-            if (num != default(int))
+            if (scenario_index != default(int))
             {
                 // The header packs field and wire type into one varint: (1 << 3) | 0 = 0x08. A
                 // value such as 300 follows as the two bytes 0xAC 0x02.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // Negative values are sign-extended to 64 bits before varint encoding, so -1 takes
                 // ten bytes after the header.
-                global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(scenario_index, writer);
             }
 
-            int num2 = instance.next_scenario_index;
-            if (num2 != default(int))
+            int next_scenario_index = instance.next_scenario_index;
+            if (next_scenario_index != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(next_scenario_index, writer);
             }
 
-            string str = instance.name;
+            string name = instance.name;
             // Only null is skipped. An empty string is still written as a header plus a length of
             // 0, and it reads back as an empty string rather than null.
-            if (str != null)
+            if (name != null)
             {
                 // Length-delimited header for field 3 is (3 << 3) | 2 = 0x1A. The string follows
                 // as its UTF-8 byte count, then the bytes.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(str, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(name, writer);
             }
 
-            int num3 = instance.reward_set;
-            if (num3 != default(int))
+            int reward_set = instance.reward_set;
+            if (reward_set != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(reward_set, writer);
             }
 
-            int num4 = instance.event_condition_index;
-            if (num4 != default(int))
+            int event_condition_index = instance.event_condition_index;
+            if (event_condition_index != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(event_condition_index, writer);
             }
 
-            int num5 = instance.event_condition_value;
-            if (num5 != default(int))
+            int event_condition_value = instance.event_condition_value;
+            if (event_condition_value != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(event_condition_value, writer);
             }
 
-            int num6 = instance.enable_skip;
-            if (num6 != default(int))
+            int enable_skip = instance.enable_skip;
+            if (enable_skip != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(enable_skip, writer);
             }
 
-            string str2 = instance.begin_trigger_condition_json;
-            if (str2 != null)
+            string begin_trigger_condition_json = instance.begin_trigger_condition_json;
+            if (begin_trigger_condition_json != null)
             {
                 // Field 8 header is (8 << 3) | 2 = 0x42. The text is stored as written, with no
                 // check that it parses. For "{}" the bytes are 0x42 0x02 0x7B 0x7D.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(str2, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(begin_trigger_condition_json, writer);
             }
 
-            string str3 = instance.entry_condition_text;
-            if (str3 != null)
+            string entry_condition_text = instance.entry_condition_text;
+            if (entry_condition_text != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(str3, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(entry_condition_text, writer);
             }
 
-            string str4 = instance.bgm_name;
-            if (str4 != null)
+            string bgm_name = instance.bgm_name;
+            if (bgm_name != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(str4, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(bgm_name, writer);
             }
 
-            int num7 = instance.number;
-            if (num7 != default(int))
+            int number = instance.number;
+            if (number != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
             }
 
-            int num8 = instance.group;
-            if (num8 != default(int))
+            int group = instance.group;
+            if (group != default(int))
             {
                 // Field numbers from 16 up need a two-byte header. Field 12 still fits in one: (12
                 // << 3) | 0 = 0x60.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num8, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(group, writer);
             }
         }
 
@@ -243,10 +243,10 @@
         /// </summary>
         private static global::Model.ScenarioData Read(global::Model.ScenarioData instance, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                     {
@@ -449,46 +449,46 @@
         /// </summary>
         private static void Write(global::Model.ScenarioSceneData instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object)instance.GetType() != typeof(global::Model.ScenarioSceneData))
+            if (instance.GetType() != typeof(global::Model.ScenarioSceneData))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Model.ScenarioSceneData), instance.GetType());
             }
 
             // Field 1 is written first, but readers accept fields in any order. The switch in Read
             // does not depend on this sequence.
-            int num = instance.scenario_scene_index;
-            if (num != default(int))
+            int scenario_scene_index = instance.scenario_scene_index;
+            if (scenario_scene_index != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(scenario_scene_index, writer);
             }
 
-            int num2 = instance.scenario_index;
-            if (num2 != default(int))
+            int scenario_index = instance.scenario_index;
+            if (scenario_index != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(scenario_index, writer);
             }
 
-            int num3 = instance.sequence;
-            if (num3 != default(int))
+            int sequence = instance.sequence;
+            if (sequence != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(sequence, writer);
             }
 
-            int num4 = instance.scene_index;
-            if (num4 != default(int))
+            int scene_index = instance.scene_index;
+            if (scene_index != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(scene_index, writer);
             }
 
-            int num5 = instance.timing;
-            if (num5 != default(int))
+            int timing = instance.timing;
+            if (timing != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(timing, writer);
             }
         }
 
@@ -498,10 +498,10 @@
         /// </summary>
         private static global::Model.ScenarioSceneData Read(global::Model.ScenarioSceneData instance, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                     {
@@ -599,39 +599,39 @@
         /// </summary>
         private static void Write(global::Model.SceneData instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object)instance.GetType() != typeof(global::Model.SceneData))
+            if (instance.GetType() != typeof(global::Model.SceneData))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Model.SceneData), instance.GetType());
             }
 
-            int num = instance.scene_index;
-            if (num != default(int))
+            int scene_index = instance.scene_index;
+            if (scene_index != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(scene_index, writer);
             }
 
-            int num2 = instance.scene_property_index;
-            if (num2 != default(int))
+            int scene_property_index = instance.scene_property_index;
+            if (scene_property_index != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(scene_property_index, writer);
             }
 
             // An empty data string is still written (0x1A 0x00), so empty and null stay distinct
             // after a round trip.
-            string str = instance.data;
-            if (str != null)
+            string data = instance.data;
+            if (data != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(str, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(data, writer);
             }
 
-            string str2 = instance.parameters;
-            if (str2 != null)
+            string parameters = instance.parameters;
+            if (parameters != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(str2, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(parameters, writer);
             }
         }
 
@@ -641,10 +641,10 @@
         /// </summary>
         private static global::Model.SceneData Read(global::Model.SceneData instance, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                     {
@@ -735,32 +735,32 @@
         /// </summary>
         private static void Write(global::Model.SpecialShopRewardData instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object)instance.GetType() != typeof(global::Model.SpecialShopRewardData))
+            if (instance.GetType() != typeof(global::Model.SpecialShopRewardData))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Model.SpecialShopRewardData), instance.GetType());
             }
 
-            int num = instance.special_shop_item_index;
-            if (num != default(int))
+            int special_shop_item_index = instance.special_shop_item_index;
+            if (special_shop_item_index != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(special_shop_item_index, writer);
             }
 
-            int num2 = instance.item_index;
-            if (num2 != default(int))
+            int item_index = instance.item_index;
+            if (item_index != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(item_index, writer);
             }
 
-            int num3 = instance.quantity;
+            int quantity = instance.quantity;
             // A quantity of zero is not written. After reading into a new instance, the member has
             // the class's default value, which is zero.
-            if (num3 != default(int))
+            if (quantity != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(quantity, writer);
             }
         }
 
@@ -769,10 +769,10 @@
         /// </summary>
         private static global::Model.SpecialShopRewardData Read(global::Model.SpecialShopRewardData instance, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                     {
@@ -844,45 +844,45 @@
         /// </summary>
         private static void Write(global::Model.TargetData instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object)instance.GetType() != typeof(global::Model.TargetData))
+            if (instance.GetType() != typeof(global::Model.TargetData))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Model.TargetData), instance.GetType());
             }
 
-            int num = instance.target_index;
-            if (num != default(int))
+            int target_index = instance.target_index;
+            if (target_index != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(target_index, writer);
             }
 
-            string str = instance.name;
-            if (str != null)
+            string name = instance.name;
+            if (name != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(str, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(name, writer);
             }
 
-            string str2 = instance.forces;
-            if (str2 != null)
+            string forces = instance.forces;
+            if (forces != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(str2, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(forces, writer);
             }
 
-            string str3 = instance.sort;
+            string sort = instance.sort;
             // The string is written as is. Whatever format it holds must be decoded by the caller.
-            if (str3 != null)
+            if (sort != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(str3, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(sort, writer);
             }
 
-            int num2 = instance.count;
-            if (num2 != default(int))
+            int count = instance.count;
+            if (count != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(count, writer);
             }
         }
 
@@ -892,10 +892,10 @@
         /// </summary>
         private static global::Model.TargetData Read(global::Model.TargetData instance, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                     {
@@ -1002,66 +1002,66 @@
         /// </summary>
         private static void Write(global::Model.TeamData instance, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object)instance.GetType() != typeof(global::Model.TeamData))
+            if (instance.GetType() != typeof(global::Model.TeamData))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Model.TeamData), instance.GetType());
             }
 
-            int num = instance.team_index;
-            if (num != default(int))
+            int team_index = instance.team_index;
+            if (team_index != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(team_index, writer);
             }
 
-            string str = instance.name;
-            if (str != null)
+            string name = instance.name;
+            if (name != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(str, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(name, writer);
             }
 
-            int num2 = instance.intro_repr_item_index;
+            int intro_repr_item_index = instance.intro_repr_item_index;
             // A zero index is left out of the output, the same as any other int member here.
-            if (num2 != default(int))
+            if (intro_repr_item_index != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(intro_repr_item_index, writer);
             }
 
-            string str2 = instance.intro_text;
-            if (str2 != null)
+            string intro_text = instance.intro_text;
+            if (intro_text != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(str2, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(intro_text, writer);
             }
 
-            int num3 = instance.victory_repr_item_index;
-            if (num3 != default(int))
+            int victory_repr_item_index = instance.victory_repr_item_index;
+            if (victory_repr_item_index != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(victory_repr_item_index, writer);
             }
 
-            string str3 = instance.victory_text;
-            if (str3 != null)
+            string victory_text = instance.victory_text;
+            if (victory_text != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(str3, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(victory_text, writer);
             }
 
-            int num4 = instance.defeat_repr_item_index;
-            if (num4 != default(int))
+            int defeat_repr_item_index = instance.defeat_repr_item_index;
+            if (defeat_repr_item_index != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(defeat_repr_item_index, writer);
             }
 
-            string str4 = instance.defeat_text;
-            if (str4 != null)
+            string defeat_text = instance.defeat_text;
+            if (defeat_text != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(str4, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(defeat_text, writer);
             }
         }
 
@@ -1071,10 +1071,10 @@
         /// </summary>
         private static global::Model.TeamData Read(global::Model.TeamData instance, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                     {
