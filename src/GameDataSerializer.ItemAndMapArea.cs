@@ -1,4 +1,3 @@
-using System;
 using Model;
 using ProtoBuf;
 using ProtoBuf.Meta;

@@ -1,8 +1,4 @@
 #pragma warning disable CS1591, CS0612
-#if CSHARP30
-using Meta = ProtoBuf.Meta;
-#endif
-using System;
 #if !NO_GENERATED_CODE
 
 public sealed partial class GameDataSerializer : ProtoBuf.Meta.TypeModel
